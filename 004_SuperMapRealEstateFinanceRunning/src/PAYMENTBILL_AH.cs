@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using System.Data;
+using SuperMap.RealEstate.ServiceModel;
+using System.Data.Common;
+using SuperMap.RealEstate.Registration;
+using SuperMap.RealEstate.Configuration;
+
+namespace SuperMap.RealEstate.Finance.Running.Business
+{
+    /// <summary>
+    /// Business-layer payment bill record. It adds only a list loader on top of the base record.
+    /// </summary>
+    public class PAYMENTBILL_AH : SuperMap.RealEstate.Finance.Running.References.PAYMENTBILL_AH
+    {
+        public PAYMENTBILL_AH()
+            : base()
+        {
+
+        }
+
+        public PAYMENTBILL_AH(IBusinessModel outer)
+            : base(outer)
+        {
+
+        }
+
+        public PAYMENTBILL_AH(Transaction transaction)
+            : base(transaction)
+        {
+
+        }
+        public PAYMENTBILL_AH(DataRow dataRow)
+            : base(dataRow)
+        {
+
+        }
+        public PAYMENTBILL_AH(DataRow dataRow, IBusinessModel outer)
+            : base(dataRow, outer)
+        {
+
+        }
+        public PAYMENTBILL_AH(DataRow dataRow, Transaction transaction)
+            : base(dataRow, transaction)
+        {
+
+        }
+
+        /// <summary>
+        /// Runs the where clause with its parameters and wraps each matching row in a record whose
+        /// outer model is this object. No match gives an empty list, never null.
+        /// </summary>
+        public List<PAYMENTBILL_AH> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            var data = this.FillDataTable(whereSQLString, Parameters);
+            List<PAYMENTBILL_AH> list = new List<PAYMENTBILL_AH>();
+            foreach (DataRow row in data.Rows)
+            {
+                using (var entity = new PAYMENTBILL_AH(row, this))
+                {
+                    list.Add(entity);
+                }
+            }
+            return list;
+        }
+
+    }
+}

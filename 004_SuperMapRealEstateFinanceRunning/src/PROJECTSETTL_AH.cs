@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using System.Data;
+using SuperMap.RealEstate.ServiceModel;
+using System.Data.Common;
+using SuperMap.RealEstate.Registration;
+using SuperMap.RealEstate.Configuration;
+
+namespace SuperMap.RealEstate.Finance.Running.Business
+{
+    /// <summary>
+    /// Business-layer project settlement record. It adds only a list loader on top of the base
+    /// record.
+    /// </summary>
+    public class PROJECTSETTL_AH : SuperMap.RealEstate.Finance.Running.References.PROJECTSETTL_AH
+    {
+        public PROJECTSETTL_AH()
+            : base()
+        {
+
+        }
+
+        public PROJECTSETTL_AH(IBusinessModel outer)
+            : base(outer)
+        {
+
+        }
+
+        public PROJECTSETTL_AH(Transaction transaction)
+            : base(transaction)
+        {
+
+        }
+        public PROJECTSETTL_AH(DataRow dataRow)
+            : base(dataRow)
+        {
+
+        }
+        public PROJECTSETTL_AH(DataRow dataRow, IBusinessModel outer)
+            : base(dataRow, outer)
+        {
+
+        }
+        public PROJECTSETTL_AH(DataRow dataRow, Transaction transaction)
+            : base(dataRow, transaction)
+        {
+
+        }
+
+        /// <summary>
+        /// Runs the where clause with its parameters and wraps each matching row in a record whose
+        /// outer model is this object. No match gives an empty list, never null.
+        /// </summary>
+        public List<PROJECTSETTL_AH> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            var data = this.FillDataTable(whereSQLString, Parameters);
+            List<PROJECTSETTL_AH> list = new List<PROJECTSETTL_AH>();
+            foreach (DataRow row in data.Rows)
+            {
+                using (var entity = new PROJECTSETTL_AH(row, this))
+                {
+                    list.Add(entity);
+                }
+            }
+            return list;
+        }
+
+    }
+}

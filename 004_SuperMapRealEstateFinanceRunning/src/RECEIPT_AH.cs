@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using System.Data;
+using SuperMap.RealEstate.ServiceModel;
+using System.Data.Common;
+using SuperMap.RealEstate.Registration;
+using SuperMap.RealEstate.Configuration;
+
+namespace SuperMap.RealEstate.Finance.Running.Business
+{
+    /// <summary>
+    /// Business-layer receipt record. It adds only a list loader on top of the base record.
+    /// </summary>
+    public class RECEIPT_AH : SuperMap.RealEstate.Finance.Running.References.RECEIPT_AH
+    {
+        public RECEIPT_AH()
+            : base()
+        {
+
+        }
+
+        public RECEIPT_AH(IBusinessModel outer)
+            : base(outer)
+        {
+
+        }
+
+        public RECEIPT_AH(Transaction transaction)
+            : base(transaction)
+        {
+
+        }
+        public RECEIPT_AH(DataRow dataRow)
+            : base(dataRow)
+        {
+
+        }
+        public RECEIPT_AH(DataRow dataRow, IBusinessModel outer)
+            : base(dataRow, outer)
+        {
+
+        }
+        public RECEIPT_AH(DataRow dataRow, Transaction transaction)
+            : base(dataRow, transaction)
+        {
+
+        }
+
+        /// <summary>
+        /// Runs the where clause with its parameters and wraps each matching row in a record whose
+        /// outer model is this object. No match gives an empty list, never null.
+        /// </summary>
+        public List<RECEIPT_AH> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            var data = this.FillDataTable(whereSQLString, Parameters);
+            List<RECEIPT_AH> list = new List<RECEIPT_AH>();
+            foreach (DataRow row in data.Rows)
+            {
+                using (var entity = new RECEIPT_AH(row, this))
+                {
+                    list.Add(entity);
+                }
+            }
+            return list;
+        }
+
+    }
+}
