@@ -5,7 +5,7 @@ namespace SuperMap.RealEstate.Finance.Storage.References
 	/// CARAPPLICATION引用
 	/// </summary>
 	public abstract class CARAPPLICATION
-		: SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.Finance.Storage.Model.CARAPPLICATION, SuperMap.RealEstate.Finance.Storage.ServiceContracts.ServiceReference.ServiceClient, SuperMap.RealEstate.Finance.Storage.Interface.TableSchema_CARAPPLICATION>
+		: SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.Finance.Storage.Model.CARAPPLICATION, SuperMap.RealEstate.Finance.Storage.References.ServiceClient, SuperMap.RealEstate.Finance.Storage.Interface.TableSchema_CARAPPLICATION>
 		, SuperMap.RealEstate.Finance.Storage.Interface.ICARAPPLICATION
 	{
 		//基传类构造函数
@@ -52,11 +52,11 @@ namespace SuperMap.RealEstate.Finance.Storage.References
 		/// 创建服务端连接
 		/// </summary>
 		/// <returns></returns>
-		protected override SuperMap.RealEstate.Finance.Storage.ServiceContracts.ServiceReference.ServiceClient CreateServerClientWithCertficate()
+		protected override SuperMap.RealEstate.Finance.Storage.References.ServiceClient CreateServerClientWithCertficate()
 		{
 			// Each call builds a new client and sets nothing else, so callers own the returned
 			// client. No connection or certificate is cached between calls.
-			SuperMap.RealEstate.Finance.Storage.ServiceContracts.ServiceReference.ServiceClient client = new SuperMap.RealEstate.Finance.Storage.ServiceContracts.ServiceReference.ServiceClient();
+			SuperMap.RealEstate.Finance.Storage.References.ServiceClient client = new SuperMap.RealEstate.Finance.Storage.References.ServiceClient();
 			// The certificate is set before the address changes. Both read only the client's own
 			// configuration, so the order of these two lines does not matter to each other.
 			client.ClientCredentials.ClientCertificate.Certificate = RealEstate.NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();

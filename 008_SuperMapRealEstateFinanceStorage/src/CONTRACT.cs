@@ -5,7 +5,7 @@ namespace SuperMap.RealEstate.Finance.Storage.References
 	/// CONTRACT引用
 	/// </summary>
 	public abstract class CONTRACT
-		: SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.Finance.Storage.Model.CONTRACT, SuperMap.RealEstate.Finance.Storage.ServiceContracts.ServiceReference.ServiceClient, SuperMap.RealEstate.Finance.Storage.Interface.TableSchema_CONTRACT>
+		: SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.Finance.Storage.Model.CONTRACT, SuperMap.RealEstate.Finance.Storage.References.ServiceClient, SuperMap.RealEstate.Finance.Storage.Interface.TableSchema_CONTRACT>
 		, SuperMap.RealEstate.Finance.Storage.Interface.ICONTRACT
 	{
 		//基传类构造函数
@@ -52,11 +52,11 @@ namespace SuperMap.RealEstate.Finance.Storage.References
 		/// 创建服务端连接
 		/// </summary>
 		/// <returns></returns>
-		protected override SuperMap.RealEstate.Finance.Storage.ServiceContracts.ServiceReference.ServiceClient CreateServerClientWithCertficate()
+		protected override SuperMap.RealEstate.Finance.Storage.References.ServiceClient CreateServerClientWithCertficate()
 		{
 			// Each call builds a new client with its own certificate and address; the returned
 			// client belongs to the caller.
-			SuperMap.RealEstate.Finance.Storage.ServiceContracts.ServiceReference.ServiceClient client = new SuperMap.RealEstate.Finance.Storage.ServiceContracts.ServiceReference.ServiceClient();
+			SuperMap.RealEstate.Finance.Storage.References.ServiceClient client = new SuperMap.RealEstate.Finance.Storage.References.ServiceClient();
 			client.ClientCredentials.ClientCertificate.Certificate = RealEstate.NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
 			// The address is derived from this client's own configured endpoint and applies only
 			// to this instance.

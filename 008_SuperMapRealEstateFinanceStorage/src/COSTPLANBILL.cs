@@ -5,7 +5,7 @@ namespace SuperMap.RealEstate.Finance.Storage.References
 	/// COSTPLANBILL引用
 	/// </summary>
 	public abstract class COSTPLANBILL
-		: SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.Finance.Storage.Model.COSTPLANBILL, SuperMap.RealEstate.Finance.Storage.ServiceContracts.ServiceReference.ServiceClient, SuperMap.RealEstate.Finance.Storage.Interface.TableSchema_COSTPLANBILL>
+		: SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.Finance.Storage.Model.COSTPLANBILL, SuperMap.RealEstate.Finance.Storage.References.ServiceClient, SuperMap.RealEstate.Finance.Storage.Interface.TableSchema_COSTPLANBILL>
 		, SuperMap.RealEstate.Finance.Storage.Interface.ICOSTPLANBILL
 	{
 		//基传类构造函数
@@ -52,11 +52,11 @@ namespace SuperMap.RealEstate.Finance.Storage.References
 		/// 创建服务端连接
 		/// </summary>
 		/// <returns></returns>
-		protected override SuperMap.RealEstate.Finance.Storage.ServiceContracts.ServiceReference.ServiceClient CreateServerClientWithCertficate()
+		protected override SuperMap.RealEstate.Finance.Storage.References.ServiceClient CreateServerClientWithCertficate()
 		{
 			// Each call returns a new, unopened client that the caller owns. Nothing is cached
 			// between calls.
-			SuperMap.RealEstate.Finance.Storage.ServiceContracts.ServiceReference.ServiceClient client = new SuperMap.RealEstate.Finance.Storage.ServiceContracts.ServiceReference.ServiceClient();
+			SuperMap.RealEstate.Finance.Storage.References.ServiceClient client = new SuperMap.RealEstate.Finance.Storage.References.ServiceClient();
 			client.ClientCredentials.ClientCertificate.Certificate = RealEstate.NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
 			// The address comes from this client's configured endpoint and is replaced only on
 			// this instance.
