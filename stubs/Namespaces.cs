@@ -7,3 +7,4 @@ namespace SuperMap.RealEstate.FrameWork { internal static class Namespace { } }
 namespace SuperMap.RealEstate.SystemFramework { internal static class Namespace { } }
 namespace SuperMap.RealEstate.Common { internal static class Namespace { } }
 namespace SuperMap.RealEstate.CoreFrameWork { internal static class Namespace { } }
+namespace SuperMap.RealEstate.Cryptography.References { internal static class Namespace { } }

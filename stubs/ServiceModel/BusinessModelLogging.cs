@@ -76,12 +76,12 @@ namespace SuperMap.RealEstate.ServiceModel
 
         static string TableName
         {
-            get { return (string)typeof(TSchema).GetField("TableName").GetValue(null); }
+            get { return (string)typeof(TSchema).GetField("TableName", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy).GetValue(null); }
         }
 
         static string KeyFieldName
         {
-            get { return (string)typeof(TSchema).GetField("KeyFieldName").GetValue(null); }
+            get { return (string)typeof(TSchema).GetField("KeyFieldName", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy).GetValue(null); }
         }
 
         /// <summary>Calls the service operation by name, on the transaction's proxy or on a proxy of its own.</summary>

@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.Finance.History.References.FinanceHistory
+{
+    internal static class Namespace
+    {
+    }
+}
