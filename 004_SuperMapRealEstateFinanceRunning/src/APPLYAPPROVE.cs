@@ -64,7 +64,7 @@ namespace SuperMap.RealEstate.Finance.Running.Business
 
         public override void Delete(ValueType keyValue)
         {
-            foreach (Finance.Storage.Model.APPLYAPPROVE item in new Storage.Business.APPLYAPPROVE(this.Transaction).FillCollection("WHERE APPROVE_ID IN(SELECT APPROVE_ID FROM A_RE_FNC_APPROVED WHERE APPLYAPPROVE_ID=" + keyValue + ")"))
+            foreach (Storage.Business.APPLYAPPROVE item in new Storage.Business.APPLYAPPROVE(this.Transaction).FillCollection("WHERE APPROVE_ID IN(SELECT APPROVE_ID FROM A_RE_FNC_APPROVED WHERE APPLYAPPROVE_ID=" + keyValue + ")"))
             {
                 base.DeleteByID(item.KeyValue);
             }

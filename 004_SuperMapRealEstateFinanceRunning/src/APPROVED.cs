@@ -68,7 +68,7 @@ namespace SuperMap.RealEstate.Finance.Running.Business
         public override void Delete(ValueType keyValue)
         {
             string sqlstr="";
-            List<object> planidlist= new Storage.Business.APPROVED(this.Transaction).ExecDataTable("SELECT PLANINFO_ID FROM A_RE_FNC_APPROVED WHERE APPROVE_ID = "+keyValue+"").List<object>(0);
+            List<object> planidlist= new Storage.Business.APPROVED(this.Transaction).ExecuteDataTable("SELECT PLANINFO_ID FROM A_RE_FNC_APPROVED WHERE APPROVE_ID = "+keyValue+"").List<object>(0);
             if (planidlist.Count > 0)
             {
                 sqlstr = "("+string.Join(",",planidlist.ToArray())+")";
@@ -78,7 +78,7 @@ namespace SuperMap.RealEstate.Finance.Running.Business
                 sqlstr ="(NULL)";
             }
             
-            foreach (Finance.Storage.Model.APPROVED item in new Storage.Business.APPROVED(this.Transaction).FillCollection("WHERE PLANINFO_ID IN"+sqlstr+" AND APPROVE_ID=" + keyValue + ""))
+            foreach (Storage.Business.APPROVED item in new Storage.Business.APPROVED(this.Transaction).FillCollection("WHERE PLANINFO_ID IN"+sqlstr+" AND APPROVE_ID=" + keyValue + ""))
             {
                 base.DeleteByID(item.KeyValue);
             }

@@ -84,7 +84,7 @@ namespace SuperMap.RealEstate.Finance.Running.Business
         public override void Delete(ValueType keyValue)
         {
 
-            foreach (Finance.Storage.Model.INSTRUCTIONS item in new Storage.Business.INSTRUCTIONS(this.Transaction).FillCollection("WHERE INSTRUCTIONS_ID IN(SELECT INSTRUCTIONS_ID FROM A_RE_FNC_INSTRUCTIONS WHERE EXPENDBILL_AH_ID=" + keyValue + ")"))
+            foreach (Storage.Business.INSTRUCTIONS item in new Storage.Business.INSTRUCTIONS(this.Transaction).FillCollection("WHERE INSTRUCTIONS_ID IN(SELECT INSTRUCTIONS_ID FROM A_RE_FNC_INSTRUCTIONS WHERE EXPENDBILL_AH_ID=" + keyValue + ")"))
             {
                 new Storage.Business.INSTRUCTIONS(this.Transaction).DeleteByID(item.KeyValue);
             }

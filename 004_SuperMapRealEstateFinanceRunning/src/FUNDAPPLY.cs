@@ -65,7 +65,7 @@ namespace SuperMap.RealEstate.Finance.Running.Business
 
         public override void Delete(ValueType keyValue)
         {
-            foreach (Finance.Storage.Model.FUNDAPPLY item in new Storage.Business.FUNDAPPLY(this.Transaction).FillCollection("WHERE FUNDAPPLY_ID IN(SELECT FUNDAPPLY_ID FROM A_RE_FNC_FUNDAPPROVED WHERE FUNDAPPLY_ID=" + keyValue + ")"))
+            foreach (Storage.Business.FUNDAPPLY item in new Storage.Business.FUNDAPPLY(this.Transaction).FillCollection("WHERE FUNDAPPLY_ID IN(SELECT FUNDAPPLY_ID FROM A_RE_FNC_FUNDAPPROVED WHERE FUNDAPPLY_ID=" + keyValue + ")"))
             {
                 base.DeleteByID(item.KeyValue);
             }

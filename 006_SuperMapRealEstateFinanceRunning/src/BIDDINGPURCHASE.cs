@@ -16,14 +16,13 @@ using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.Filtering;
 using Model = SuperMap.RealEstate.Finance.Running.Model;
 using Interface = SuperMap.RealEstate.Finance.Running.Interface;
-using ServiceClient = SuperMap.RealEstate.Finance.Running.ServiceReference;
 
 namespace SuperMap.RealEstate.Finance.Running.References
 {
 	/// <summary>
 	///竞价
 	/// </summary>
-	public abstract class BIDDINGPURCHASE : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<Model.BIDDINGPURCHASE, ServiceClient.RunningClient, Interface.TableSchema_BIDDINGPURCHASE>, Interface.IBIDDINGPURCHASE
+	public abstract class BIDDINGPURCHASE : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<Model.BIDDINGPURCHASE, ServiceClient, Interface.TableSchema_BIDDINGPURCHASE>, Interface.IBIDDINGPURCHASE
 	{
 		/// <summary>
 		/// Each constructor only forwards to the base with the same arguments, so any setup for the
@@ -41,9 +40,9 @@ namespace SuperMap.RealEstate.Finance.Running.References
         /// endpoint address is replaced, so no call goes out unauthenticated or to the default
         /// address.
         /// </summary>
-        protected override ServiceClient.RunningClient CreateServerClientWithCertficate()
+        protected override ServiceClient CreateServerClientWithCertficate()
         {
-            ServiceClient.RunningClient client = new ServiceClient.RunningClient();
+            ServiceClient client = new ServiceClient();
             // The certificate is set before any call, because the channel takes its credentials
             // when it opens.
             client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();

@@ -16,14 +16,13 @@ using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.Filtering;
 using Model = SuperMap.RealEstate.Finance.Running.Model;
 using Interface = SuperMap.RealEstate.Finance.Running.Interface;
-using ServiceClient = SuperMap.RealEstate.Finance.Running.ServiceReference;
 
 namespace SuperMap.RealEstate.Finance.Running.References
 {
 	/// <summary>
 	///借款申请
 	/// </summary>
-	public abstract class BORROWING : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<Model.BORROWING, ServiceClient.RunningClient, Interface.TableSchema_BORROWING>, Interface.IBORROWING
+	public abstract class BORROWING : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<Model.BORROWING, ServiceClient, Interface.TableSchema_BORROWING>, Interface.IBORROWING
 	{
 		public BORROWING():base(){}
 		public BORROWING(SuperMap.RealEstate.ServiceModel.IBusinessModel outer):base(outer){}
@@ -36,9 +35,9 @@ namespace SuperMap.RealEstate.Finance.Running.References
         /// Creates a new client on each call, with the certificate attached and the endpoint
         /// address replaced before it is returned.
         /// </summary>
-        protected override ServiceClient.RunningClient CreateServerClientWithCertficate()
+        protected override ServiceClient CreateServerClientWithCertficate()
         {
-            ServiceClient.RunningClient client = new ServiceClient.RunningClient();
+            ServiceClient client = new ServiceClient();
             client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();
             client.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
             return client;

@@ -16,14 +16,13 @@ using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.Filtering;
 using Model = SuperMap.RealEstate.Finance.Running.Model;
 using Interface = SuperMap.RealEstate.Finance.Running.Interface;
-using ServiceClient = SuperMap.RealEstate.Finance.Running.ServiceReference;
 
 namespace SuperMap.RealEstate.Finance.Running.References
 {
 	/// <summary>
 	///差旅
 	/// </summary>
-	public abstract class BUSINESSTRAVEL : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<Model.BUSINESSTRAVEL, ServiceClient.RunningClient, Interface.TableSchema_BUSINESSTRAVEL>, Interface.IBUSINESSTRAVEL
+	public abstract class BUSINESSTRAVEL : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<Model.BUSINESSTRAVEL, ServiceClient, Interface.TableSchema_BUSINESSTRAVEL>, Interface.IBUSINESSTRAVEL
 	{
 		public BUSINESSTRAVEL():base(){}
 		public BUSINESSTRAVEL(SuperMap.RealEstate.ServiceModel.IBusinessModel outer):base(outer){}
@@ -36,9 +35,9 @@ namespace SuperMap.RealEstate.Finance.Running.References
         /// A new certificate-bearing client per call; the endpoint is resolved from the configured
         /// one before the client is returned.
         /// </summary>
-        protected override ServiceClient.RunningClient CreateServerClientWithCertficate()
+        protected override ServiceClient CreateServerClientWithCertficate()
         {
-            ServiceClient.RunningClient client = new ServiceClient.RunningClient();
+            ServiceClient client = new ServiceClient();
             client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();
             client.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
             return client;

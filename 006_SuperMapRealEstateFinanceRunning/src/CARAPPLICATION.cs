@@ -16,14 +16,13 @@ using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.Filtering;
 using Model = SuperMap.RealEstate.Finance.Running.Model;
 using Interface = SuperMap.RealEstate.Finance.Running.Interface;
-using ServiceClient = SuperMap.RealEstate.Finance.Running.ServiceReference;
 
 namespace SuperMap.RealEstate.Finance.Running.References
 {
 	/// <summary>
 	///用车申请
 	/// </summary>
-	public abstract class CARAPPLICATION : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<Model.CARAPPLICATION, ServiceClient.RunningClient, Interface.TableSchema_CARAPPLICATION>, Interface.ICARAPPLICATION
+	public abstract class CARAPPLICATION : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<Model.CARAPPLICATION, ServiceClient, Interface.TableSchema_CARAPPLICATION>, Interface.ICARAPPLICATION
 	{
 		public CARAPPLICATION():base(){}
 		public CARAPPLICATION(SuperMap.RealEstate.ServiceModel.IBusinessModel outer):base(outer){}
@@ -36,9 +35,9 @@ namespace SuperMap.RealEstate.Finance.Running.References
         /// Same client setup as the other records: a new client, then the certificate, then the
         /// resolved endpoint address.
         /// </summary>
-        protected override ServiceClient.RunningClient CreateServerClientWithCertficate()
+        protected override ServiceClient CreateServerClientWithCertficate()
         {
-            ServiceClient.RunningClient client = new ServiceClient.RunningClient();
+            ServiceClient client = new ServiceClient();
             client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();
             client.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
             return client;

@@ -16,14 +16,13 @@ using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.Filtering;
 using Model = SuperMap.RealEstate.Finance.Running.Model;
 using Interface = SuperMap.RealEstate.Finance.Running.Interface;
-using ServiceClient = SuperMap.RealEstate.Finance.Running.ServiceReference;
 
 namespace SuperMap.RealEstate.Finance.Running.References
 {
 	/// <summary>
 	///合同申请
 	/// </summary>
-	public abstract class CONTRACT : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<Model.CONTRACT, ServiceClient.RunningClient, Interface.TableSchema_CONTRACT>, Interface.ICONTRACT
+	public abstract class CONTRACT : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<Model.CONTRACT, ServiceClient, Interface.TableSchema_CONTRACT>, Interface.ICONTRACT
 	{
 		public CONTRACT():base(){}
 		public CONTRACT(SuperMap.RealEstate.ServiceModel.IBusinessModel outer):base(outer){}
@@ -36,9 +35,9 @@ namespace SuperMap.RealEstate.Finance.Running.References
         /// Returns a new client on each call, with the certificate set and the endpoint address
         /// resolved from the configured one.
         /// </summary>
-        protected override ServiceClient.RunningClient CreateServerClientWithCertficate()
+        protected override ServiceClient CreateServerClientWithCertficate()
         {
-            ServiceClient.RunningClient client = new ServiceClient.RunningClient();
+            ServiceClient client = new ServiceClient();
             client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();
             client.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
             return client;

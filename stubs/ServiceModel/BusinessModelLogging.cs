@@ -10,6 +10,10 @@ namespace SuperMap.RealEstate.ServiceModel
     public interface IBusinessModel : IDisposable
     {
         Transaction Transaction { get; }
+
+        T GetBusiness<T>() where T : IBusinessModel;
+
+        T CreateBusinessObject<T>() where T : IBusinessModel;
     }
 
     public abstract class BusinessModelLogging<TModel, TClient, TSchema> : IBusinessModel
@@ -55,11 +59,29 @@ namespace SuperMap.RealEstate.ServiceModel
             set { _PropertyObject = value ?? new TModel(); }
         }
 
-        public IBusinessModel Outer { get; private set; }
+        IBusinessModel _Outer;
+
+        /// <summary>The model this one was built on, or itself when it stands alone.</summary>
+        public IBusinessModel Outer
+        {
+            get { return _Outer ?? this; }
+            private set { _Outer = value; }
+        }
 
         public Transaction Transaction
         {
-            get { return _Transaction ?? (Outer == null ? null : Outer.Transaction); }
+            get { return _Transaction ?? (_Outer == null ? null : _Outer.Transaction); }
+        }
+
+        /// <summary>A business object of type T built on this one, so it works in the same transaction.</summary>
+        public T CreateBusinessObject<T>() where T : IBusinessModel
+        {
+            return (T)Activator.CreateInstance(typeof(T), (IBusinessModel)this);
+        }
+
+        public T GetBusiness<T>() where T : IBusinessModel
+        {
+            return CreateBusinessObject<T>();
         }
 
         protected abstract TClient CreateServerClientWithCertficate();
@@ -144,6 +166,19 @@ namespace SuperMap.RealEstate.ServiceModel
             if (model == null) return false;
             PropertyObject = model;
             return true;
+        }
+
+        /// <summary>Loads the record with the given key; false when the key is empty or not found.</summary>
+        public bool Load(object keyValue)
+        {
+            return keyValue != null && keyValue.ToString().Length > 0 && Select((ValueType)Convert.ToInt32(keyValue));
+        }
+
+        /// <summary>Updates a record that has a key, inserts one that has none.</summary>
+        public void Save()
+        {
+            if (KeyValue == null) Insert();
+            else Update();
         }
 
         public virtual void Insert()

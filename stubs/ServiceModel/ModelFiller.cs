@@ -21,6 +21,7 @@ namespace SuperMap.RealEstate.ServiceModel
             Type target = Nullable.GetUnderlyingType(type) ?? type;
             if (target.IsInstanceOfType(value)) return value;
             if (target == typeof(DateTime) && value is string) return DateTime.Parse((string)value);
+            if (target.IsEnum) return Enum.ToObject(target, Convert.ToInt32(value));
             return Convert.ChangeType(value, target);
         }
 

@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.Finance.Running.Interface
+{
+	public interface IBIDDINGPURCHASE : Storage.Interface.IBIDDINGPURCHASE
+	{
+	}
+}

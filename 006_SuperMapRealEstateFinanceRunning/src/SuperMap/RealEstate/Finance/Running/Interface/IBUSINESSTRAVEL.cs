@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.Finance.Running.Interface
+{
+	public interface IBUSINESSTRAVEL : Storage.Interface.IBUSINESSTRAVEL
+	{
+	}
+}

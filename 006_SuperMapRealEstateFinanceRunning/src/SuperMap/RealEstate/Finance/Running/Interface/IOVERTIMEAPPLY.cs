@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.Finance.Running.Interface
+{
+	public interface IOVERTIMEAPPLY : Storage.Interface.IOVERTIMEAPPLY
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.Finance.Running.Interface
+{
+	public interface IPROJECTSETTLDETAIL_AH : Storage.Interface.IPROJECTSETTLDETAIL_AH
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.Finance.Running.Interface
+{
+	public interface IVEHICLEAPPLY : Storage.Interface.IVEHICLEAPPLY
+	{
+	}
+}

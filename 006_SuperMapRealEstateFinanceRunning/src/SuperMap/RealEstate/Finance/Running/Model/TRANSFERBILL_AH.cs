@@ -1,0 +1,8 @@
+using System;
+
+namespace SuperMap.RealEstate.Finance.Running.Model
+{
+	[System.Runtime.Serialization.DataContract]
+	public class TRANSFERBILL_AH : Storage.Model.TRANSFERBILL_AH
+	{	}
+}
