@@ -187,9 +187,18 @@ namespace SuperMap.RealEstate.ServiceModel
             ModelFiller.ClearModified(PropertyObject);
         }
 
+        /// <summary>Sends the key and the changed columns only, so a column that another session changed stays as it is.</summary>
         public virtual bool Update()
         {
-            bool changed = (bool)CallTable("Update", PropertyObject);
+            TModel changes = new TModel();
+            foreach (PropertyInfo property in ModelFiller.Columns(typeof(TModel)))
+            {
+                PropertyInfo flag = typeof(TModel).GetProperty("Modify_" + property.Name);
+                bool modified = flag != null && (bool)flag.GetValue(PropertyObject);
+                if (modified || property.Name == KeyFieldName) property.SetValue(changes, property.GetValue(PropertyObject));
+                if (flag != null) flag.SetValue(changes, modified);
+            }
+            bool changed = (bool)CallTable("Update", changes);
             ModelFiller.ClearModified(PropertyObject);
             return changed;
         }
