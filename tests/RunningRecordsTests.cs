@@ -114,11 +114,20 @@ namespace Finance.Tests
             second.Insert();
             var fee = new Running.Business.SUBSCRIBEFEE { FK_OVERTIMEAPPLY = second.OVERTIMEAPPLY_ID.ToString(), SHAREHOLDERID = "S2", SOURCETYPE = OverTimeApplySourceType.RealPropertyTrade };
             fee.Insert();
-            new Running.Business.SUBSCRIBEFEE { SHAREHOLDERID = "S2", SOURCETYPE = OverTimeApplySourceType.FIContract }.Insert();
+            new Running.Business.SUBSCRIBEFEE { SHAREHOLDERID = "S2", SOURCETYPE = OverTimeApplySourceType.RealPropertyTrade }.Insert();
             new Running.Business.SUBSCRIBEFEE { SHAREHOLDERID = "S2", SOURCETYPE = OverTimeApplySourceType.FIContract }.Insert();
             fee.Delete();
             read.Select((ValueType)second.OVERTIMEAPPLY_ID.Value);
-            Assert.Equal("S2", read.SHAREHOLDERID);
+            Assert.Null(read.SHAREHOLDERID);
+
+            var third = new Running.Business.OVERTIMEAPPLY { SHAREHOLDERID = "S5", SHAREHOLDERNAME = "股东戊" };
+            third.Insert();
+            var first = new Running.Business.JOINTLYSIGN { FK_OVERTIMEAPPLY = third.OVERTIMEAPPLY_ID.ToString(), SHAREHOLDERID = "S5", SOURCETYPE = OverTimeApplySourceType.FIContract };
+            first.Insert();
+            new Running.Business.JOINTLYSIGN { SHAREHOLDERID = "S5", SOURCETYPE = OverTimeApplySourceType.FIContract }.Insert();
+            first.Delete();
+            read.Select((ValueType)third.OVERTIMEAPPLY_ID.Value);
+            Assert.Equal("S5", read.SHAREHOLDERID);
         }
 
         [Fact]

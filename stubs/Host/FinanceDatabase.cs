@@ -92,7 +92,7 @@ namespace SuperMap.RealEstate.ServiceModel.Hosting
         static string SqlType(Type type)
         {
             type = Nullable.GetUnderlyingType(type) ?? type;
-            if (type == typeof(int) || type == typeof(short) || type == typeof(long) || type == typeof(bool)) return "INTEGER";
+            if (type == typeof(int) || type == typeof(short) || type == typeof(long) || type == typeof(bool) || type.IsEnum) return "INTEGER";
             if (type == typeof(double) || type == typeof(decimal) || type == typeof(float)) return "DOUBLE"; // REAL affinity; Mono reads "REAL" as Single
             if (type == typeof(DateTime)) return "DATETIME";
             return type == typeof(byte[]) ? "BLOB" : "TEXT";
@@ -106,7 +106,7 @@ namespace SuperMap.RealEstate.ServiceModel.Hosting
                 foreach (var parameter in parameters)
                     foreach (Match match in Regex.Matches(sql, "[@:$]" + Regex.Escape(parameter.Key.TrimStart('@', ':', '$')) + @"(?!\w)", RegexOptions.IgnoreCase))
                         if (!command.Parameters.Contains(match.Value))
-                            command.Parameters.Add(new SqliteParameter(match.Value, parameter.Value ?? DBNull.Value));
+                            command.Parameters.Add(new SqliteParameter(match.Value, parameter.Value is Enum ? Convert.ToInt32(parameter.Value) : parameter.Value ?? DBNull.Value));
             return command;
         }
 

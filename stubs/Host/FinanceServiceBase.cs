@@ -48,7 +48,7 @@ namespace SuperMap.RealEstate.ServiceModel.Hosting
             switch (operation)
             {
                 case "BeginTransaction":
-                    if (!inTransaction) Execute("BEGIN IMMEDIATE", null);
+                    if (!inTransaction) Execute("BEGIN", null);
                     inTransaction = true;
                     return null;
                 case "CommitTransaction":
