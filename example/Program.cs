@@ -9,7 +9,7 @@ using Storage = SuperMap.RealEstate.Finance.Storage;
 namespace Example
 {
     /// <summary>Does the host application's part: opens the stand-in services and uses the Business classes as a page would.</summary>
-    public static class Program
+    public static partial class Program
     {
         public static void Main()
         {
