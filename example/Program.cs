@@ -20,6 +20,8 @@ namespace Example
                 StorageRecords();
                 HistoryRecords();
                 RunningRecords();
+                Cases();
+                StorageLogic();
             }
         }
 

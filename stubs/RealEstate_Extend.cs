@@ -17,6 +17,11 @@ namespace SuperMap.RealEstate
             return Convert.ToBase64String(Encoding.UTF8.GetBytes(value)).TrimEnd('=').Replace('+', '-').Replace('/', '_');
         }
 
+        public static string ToEncrypt(this object value)
+        {
+            return value == null || value is DBNull ? String.Empty : value.ToString().ToEncrypt();
+        }
+
         public static string ToDecrypt(this string value)
         {
             if (String.IsNullOrEmpty(value)) return String.Empty;

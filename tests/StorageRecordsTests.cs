@@ -22,10 +22,10 @@ namespace Finance.Tests
             Assert.Equal(new DateTime(2026, 12, 1), read.APPROVE_DATE);
             Assert.True(read.Exists());
 
-            read.APPROVE_INFO = "同意";
+            read.APPROVE_INFO = "同意-101";
             Assert.True(read.Update());
             var search = new Storage.Business.APPLYAPPROVE();
-            search.AddSearchParameter("approve_info", "同意");
+            search.AddSearchParameter("approve_info", "同意-101");
             Assert.True(search.Search());
             Assert.Equal(approve.APPLYAPPROVE_ID, search.APPLYAPPROVE_ID);
 

@@ -1380,7 +1380,7 @@ namespace SuperMap.RealEstate.Finance.Running.Business
                                     List<PushParam> list = new List<PushParam>();
                                     GroupPushDetail _Detail = GetPushDetail(Trans, 1, WorkType, _FINANCEPROINST, dateTime, dt_ActInst);
                                     _Detail.PUSHLOG_CONTENT = "业务待审批";
-                                    _Detail.PUSH_DESC = string.IsNullOrWhiteSpace(owp.ProInst_Name) ? (string.IsNullOrWhiteSpace(_FINANCEPROINST.ACCEPT_NAME) ? (_FINANCEPROINST.ACCEPT_NAME) : (owp.ProDef_Name)) : owp.ProInst_Name;
+                                    _Detail.PUSH_DESC = string.IsNullOrWhiteSpace(owp.ProInst_Name) ? (string.IsNullOrWhiteSpace(_FINANCEPROINST.ACCEPT_NAME) ? (owp.ProDef_Name) : (_FINANCEPROINST.ACCEPT_NAME)) : owp.ProInst_Name;
                                     // Every phone gets its own PushParam, but they all share the
                                     // same serialized detail. All of them go out in one POST.
                                     foreach (string fUserPhone in _FUSER_ID.Split(','))
@@ -1410,7 +1410,7 @@ namespace SuperMap.RealEstate.Finance.Running.Business
                                     List<PushParam> list = new List<PushParam>();
                                     GroupPushDetail _Detail = GetPushDetail(Trans, 2, WorkType, _FINANCEPROINST, dateTime, dt_ActInst);
                                     _Detail.PUSHLOG_CONTENT = "申请业务待审批";
-                                    _Detail.PUSH_DESC = "【申请提醒】" + (string.IsNullOrWhiteSpace(owp.ProInst_Name) ? (string.IsNullOrWhiteSpace(_FINANCEPROINST.ACCEPT_NAME) ? (_FINANCEPROINST.ACCEPT_NAME) : (owp.ProDef_Name)) : owp.ProInst_Name);
+                                    _Detail.PUSH_DESC = "【申请提醒】" + (string.IsNullOrWhiteSpace(owp.ProInst_Name) ? (string.IsNullOrWhiteSpace(_FINANCEPROINST.ACCEPT_NAME) ? (owp.ProDef_Name) : (_FINANCEPROINST.ACCEPT_NAME)) : owp.ProInst_Name);
                                     PushParam pushParam = new PushParam();
                                     pushParam.OwnerID = ownerId;
                                     pushParam.PhoneNum = dt_iner.Rows[0][0].ToString();

@@ -257,8 +257,8 @@ namespace SuperMap.RealEstate.Finance.Storage.Business
             SuperMap.RealEstate.CoreFrameWork.Dictionary.Business.FieldEnum _FieldEnum = new SuperMap.RealEstate.CoreFrameWork.Dictionary.Business.FieldEnum(_Transaction);
 
             string PidStr = String.IsNullOrEmpty(pid) ? "" : "AND FIELDENUM_PID = " + pid;
-            PidStr += String.IsNullOrEmpty(obscureName) ? "" : "AND FIELDENUM_NAME LIKE '%" + obscureName.Replace("'", "''") + "%'";
-            PidStr += String.IsNullOrEmpty(OtherCondition) ? "" : "AND " + OtherCondition;
+            PidStr += String.IsNullOrEmpty(obscureName) ? "" : " AND FIELDENUM_NAME LIKE '%" + obscureName.Replace("'", "''") + "%'";
+            PidStr += String.IsNullOrEmpty(OtherCondition) ? "" : " AND " + OtherCondition;
 
 
             string strSql = @"
@@ -289,8 +289,8 @@ namespace SuperMap.RealEstate.Finance.Storage.Business
             SuperMap.RealEstate.CoreFrameWork.Dictionary.Business.FieldEnum _FieldEnum = new SuperMap.RealEstate.CoreFrameWork.Dictionary.Business.FieldEnum(_Transaction);
 
             string PidStr = String.IsNullOrEmpty(pid) ? "" : "AND FIELDENUM_PID = " + pid;
-            PidStr += String.IsNullOrEmpty(obscureName) ? "" : "AND FIELDENUM_NAME LIKE '%" + obscureName.Replace("'", "''") + "%'";
-            PidStr += String.IsNullOrEmpty(OtherCondition) ? "" : "AND " + OtherCondition;
+            PidStr += String.IsNullOrEmpty(obscureName) ? "" : " AND FIELDENUM_NAME LIKE '%" + obscureName.Replace("'", "''") + "%'";
+            PidStr += String.IsNullOrEmpty(OtherCondition) ? "" : " AND " + OtherCondition;
 
 
             string strSql = @"

@@ -101,11 +101,11 @@ namespace SuperMap.RealEstate.Finance.Storage.Business
                 var ActDefList = new ActDef(Transaction).FillCollection("WHERE PRODEF_ID = " + _ProDef_ID + " AND ACTDEF_ID IN (SELECT NEXTACTDEF_ID FROM T_ROUTE WHERE ACTDEF_ID = " + _ActDef_ID + " AND PRODEF_ID = " + _ProDef_ID + ") ORDER BY ACTDEF_TYPE,ACTDEF_ID");
                 foreach (var ad in ActDefList)
                 {
-                    if (System.RealEstate_Extend.ToInt32(ad.ActDef_Type) != (int)ActDefType.Fork && 
-                        System.RealEstate_Extend.ToInt32(ad.ActDef_Type) != (int)ActDefType.Join && 
-                        System.RealEstate_Extend.ToInt32(ad.ActDef_Type) != (int)ActDefType.End)
+                    if (System.RealEstate_Extend.ToInt32(ad.ActDef_Type) == (int)ActDefType.Fork || 
+                        System.RealEstate_Extend.ToInt32(ad.ActDef_Type) == (int)ActDefType.Join || 
+                        System.RealEstate_Extend.ToInt32(ad.ActDef_Type) == (int)ActDefType.End)
                     {
-                        this.BindingNextActDef(_DataTable, _ProDef_ID, ad.ActDef_ID.ToString(),WorkFlowPage);
+                        this.BindingNextActDef(_DataTable, _ProDef_ID, ad.ActDef_ID.ToString(),WorkFlowPage, Amount);
                     }
                     else
                     {
@@ -152,11 +152,11 @@ namespace SuperMap.RealEstate.Finance.Storage.Business
                 var ActDefList = new ActDef(Transaction).FillCollection("WHERE PRODEF_ID = " + _ProDef_ID + " AND ACTDEF_ID IN (SELECT NEXTACTDEF_ID FROM T_ROUTE WHERE ACTDEF_ID = " + _ActDef_ID + " AND PRODEF_ID = " + _ProDef_ID + ") ORDER BY ACTDEF_TYPE,ACTDEF_ID");
                 foreach (var ad in ActDefList)
                 {
-                    if (System.RealEstate_Extend.ToInt32(ad.ActDef_Type) != (int)ActDefType.Fork &&
-                        System.RealEstate_Extend.ToInt32(ad.ActDef_Type) != (int)ActDefType.Join &&
-                        System.RealEstate_Extend.ToInt32(ad.ActDef_Type) != (int)ActDefType.End)
+                    if (System.RealEstate_Extend.ToInt32(ad.ActDef_Type) == (int)ActDefType.Fork ||
+                        System.RealEstate_Extend.ToInt32(ad.ActDef_Type) == (int)ActDefType.Join ||
+                        System.RealEstate_Extend.ToInt32(ad.ActDef_Type) == (int)ActDefType.End)
                     {
-                        this.BindingNextActDef(items, _ProDef_ID, ad.ActDef_ID.ToString(), WorkFlowPage);
+                        this.BindingNextActDef(items, _ProDef_ID, ad.ActDef_ID.ToString(), WorkFlowPage, Amount);
                     }
                     else
                     {

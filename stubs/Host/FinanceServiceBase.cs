@@ -72,7 +72,7 @@ namespace SuperMap.RealEstate.ServiceModel.Hosting
             string name = operation.Substring(0, split), table = FinanceServiceHost.SchemaOf(contract) + ".T_" + name, key = name + "_ID";
             switch (operation.Substring(split))
             {
-                case "_Insert": return Insert(table, key, args[0]);
+                case "_Insert": return Insert(name, table, key, args[0]);
                 case "_Update": return Update(table, key, args[0]);
                 case "_Delete": return Execute("DELETE FROM " + table + " WHERE \"" + key + "\" = @key", new Dictionary<string, object> { { "key", args[0] } });
                 case "_Search": return Search(table, method.ReturnType, (SearchParameter[])args[0]);
@@ -85,17 +85,25 @@ namespace SuperMap.RealEstate.ServiceModel.Hosting
             return FinanceDatabase.Execute(Connection, sql, parameters);
         }
 
-        object Insert(string table, string key, object model)
+        object Insert(string name, string table, string key, object model)
         {
             if (model == null) throw new ArgumentNullException("model");
             var values = ModelFiller.Columns(model.GetType()).Select(p => new KeyValuePair<string, object>(p.Name, p.GetValue(model)))
                 .Where(v => v.Value != null).ToDictionary(v => v.Key, v => v.Value, StringComparer.OrdinalIgnoreCase);
+            if (!values.ContainsKey(key)) values[key] = NextKey(name, key);
             var names = values.Keys.ToList();
             Execute(names.Count == 0 ? "INSERT INTO " + table + " DEFAULT VALUES" : "INSERT INTO " + table + " (" + string.Join(", ", names.Select(n => "\"" + n + "\""))
                 + ") VALUES (" + string.Join(", ", names.Select((n, i) => "@p" + i)) + ")", names.Select((n, i) => i).ToDictionary(i => "p" + i, i => values[names[i]]));
-            object id;
-            if (!values.TryGetValue(key, out id)) id = FinanceDatabase.Query(Connection, "SELECT last_insert_rowid()", null, 0, 0).Rows[0][0];
-            return Search(table, model.GetType(), new[] { new SearchParameter { Name = key, Value = id } });
+            return Search(table, model.GetType(), new[] { new SearchParameter { Name = key, Value = values[key] } });
+        }
+
+        /// <summary>One counter per table name across the Finance schemas, so a record keeps its key when it moves between them.</summary>
+        long NextKey(string name, string key)
+        {
+            var maxima = FinanceDatabase.Schemas.Where(s => s.StartsWith("FINANCE_") && FinanceDatabase.Query(Connection, "SELECT 1 FROM " + s
+                + ".sqlite_master WHERE type = 'table' AND name = @name", new Dictionary<string, object> { { "name", "T_" + name } }, 0, 0).Rows.Count > 0)
+                .Select(s => "SELECT MAX(\"" + key + "\") AS ID FROM " + s + ".T_" + name);
+            return Convert.ToInt64(FinanceDatabase.Query(Connection, "SELECT COALESCE(MAX(ID), 0) + 1 FROM (" + string.Join(" UNION ALL ", maxima) + ")", null, 0, 0).Rows[0][0]);
         }
 
         object Update(string table, string key, object model)

@@ -168,6 +168,21 @@ namespace SuperMap.RealEstate.ServiceModel
             return true;
         }
 
+        /// <summary>Loads the first record that matches every given search parameter.</summary>
+        public bool Search(List<SearchParameter> parameters)
+        {
+            TModel model = Find(parameters.ToArray());
+            if (model == null) return false;
+            PropertyObject = model;
+            return true;
+        }
+
+        /// <summary>Clears every value, the key included.</summary>
+        public void ResetProperty()
+        {
+            PropertyObject = new TModel();
+        }
+
         /// <summary>Loads the record with the given key; false when the key is empty or not found.</summary>
         public bool Load(object keyValue)
         {

@@ -22,6 +22,12 @@ namespace SuperMap.RealEstate.ServiceModel
             return (TClient)client;
         }
 
+        /// <summary>Whether a service transaction has begun and is not yet committed or rolled back.</summary>
+        public bool IsOpen
+        {
+            get { return _Clients.Count > 0; }
+        }
+
         public void Commit()
         {
             End("CommitTransaction");
