@@ -1,49 +1,6 @@
-using System;
-
 namespace SuperMap.RealEstate.Finance.History.Interface
 {
-	public interface IPROJECTSETTLDETAIL_AH
+	public interface IPROJECTSETTLDETAIL_AH : Storage.Interface.IPROJECTSETTLDETAIL_AH
 	{
-		string PROJECTSETTLDETAIL_AH_ID_Encrypt
-		{
-			get;
-			set;
-		}
-
-		int? PROJECTSETTLDETAIL_AH_ID
-		{
-			get;
-			set;
-		}
-
-		int? PROJECTSETTL_AH_ID
-		{
-			get;
-			set;
-		}
-
-		int? FINANCEPROINST_ID
-		{
-			get;
-			set;
-		}
-
-		int? PERIODS
-		{
-			get;
-			set;
-		}
-
-		double? SETTL_AMOUNT
-		{
-			get;
-			set;
-		}
-
-		double? PAY_AMOUNT
-		{
-			get;
-			set;
-		}
 	}
 }
