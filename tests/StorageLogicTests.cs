@@ -18,33 +18,26 @@ namespace Finance.Tests
     {
         static bool _Seeded;
 
-        static void Rows(string table, string columns, params object[][] rows)
-        {
-            foreach (object[] row in rows)
-                new FieldEnum((SuperMap.RealEstate.ServiceModel.Transaction)null).ExecuteNonQuery("INSERT INTO " + table + " (" + columns + ") VALUES ("
-                    + string.Join(", ", row.Select((v, i) => "@P" + i)) + ")", row.Select((v, i) => new { v, i }).ToDictionary(p => "P" + p.i, p => p.v));
-        }
-
         /// <summary>Service areas 111 and 112 under a centre of a province, with a second centre that has none; a process
         /// 601 apply, 602 department, 603 gateway (to 604 from 5000 below 20000, else 605 below 5000), 606 payment, 607 end.</summary>
         public StorageLogicTests()
         {
             if (_Seeded) return;
             _Seeded = true;
-            Rows("PLATFORM_DICTIONARY.T_FIELDEXPLAIN", "FIELDEXPLAIN_ID, FIELDEXPLAIN_FIELD", new object[] { 191, "FINANCEPROINST_STATE" });
-            Rows("PLATFORM_DICTIONARY.T_FIELDENUM", "FIELDENUM_ID, FIELDEXPLAIN_ID, FIELDENUM_PID, FIELDENUM_VALUE, FIELDENUM_NAME, FIELDENUM_INDEX",
+            Host.Rows("PLATFORM_DICTIONARY.T_FIELDEXPLAIN", "FIELDEXPLAIN_ID, FIELDEXPLAIN_FIELD", new object[] { 191, "FINANCEPROINST_STATE" });
+            Host.Rows("PLATFORM_DICTIONARY.T_FIELDENUM", "FIELDENUM_ID, FIELDEXPLAIN_ID, FIELDENUM_PID, FIELDENUM_VALUE, FIELDENUM_NAME, FIELDENUM_INDEX",
                 new object[] { 101, 190, -1, "330000", "浙江省", 1 }, new object[] { 102, 190, 101, "3301", "杭州管理中心", 1 },
                 new object[] { 103, 190, 102, "S111", "临平服务区", 1 }, new object[] { 104, 190, 102, "S112", "长安服务区", 2 },
                 new object[] { 105, 190, 101, "3302", "宁波管理中心", 2 }, new object[] { 106, 191, -1, "9", "已办结", 1 });
-            Rows("HIGHWAY_STORAGE.T_SERVERPART", "SERVERPART_ID, SERVERPART_CODE, SERVERPART_NAME, FIELDENUM_ID",
+            Host.Rows("HIGHWAY_STORAGE.T_SERVERPART", "SERVERPART_ID, SERVERPART_CODE, SERVERPART_NAME, FIELDENUM_ID",
                 new object[] { 111, "S111", "临平服务区", 103 }, new object[] { 112, "S112", "长安服务区", 104 });
-            Rows("HIGHWAY_STORAGE.T_AUTOTYPE", "AUTOTYPE_ID, AUTOTYPE_CODE, AUTOTYPE_NAME", new object[] { 21, "CY", "餐饮" });
-            Rows("WORKFLOW.T_ACTDEF", "ACTDEF_ID, PRODEF_ID, ACTDEF_NAME, ACTDEF_TYPE", new object[] { 601, 600, "申请", 1 }, new object[] { 602, 600, "部门审批", 2 },
+            Host.Rows("HIGHWAY_STORAGE.T_AUTOTYPE", "AUTOTYPE_ID, AUTOTYPE_CODE, AUTOTYPE_NAME", new object[] { 21, "CY", "餐饮" });
+            Host.Rows("WORKFLOW.T_ACTDEF", "ACTDEF_ID, PRODEF_ID, ACTDEF_NAME, ACTDEF_TYPE", new object[] { 601, 600, "申请", 1 }, new object[] { 602, 600, "部门审批", 2 },
                 new object[] { 603, 600, "分支", 3 }, new object[] { 604, 600, "总经理审批", 2 }, new object[] { 605, 600, "财务审核", 2 },
                 new object[] { 606, 600, "出纳支付", 2 }, new object[] { 607, 600, "办结", 5 });
-            Rows("WORKFLOW.T_ROUTE", "PRODEF_ID, ACTDEF_ID, NEXTACTDEF_ID", new object[] { 600, 601, 602 }, new object[] { 600, 602, 603 },
+            Host.Rows("WORKFLOW.T_ROUTE", "PRODEF_ID, ACTDEF_ID, NEXTACTDEF_ID", new object[] { 600, 601, 602 }, new object[] { 600, 602, 603 },
                 new object[] { 600, 603, 604 }, new object[] { 600, 603, 605 }, new object[] { 600, 604, 606 }, new object[] { 600, 605, 606 }, new object[] { 600, 606, 607 });
-            Rows("WORKFLOW.T_PROINST", "PROINST_ID, PROINST_NAME", new object[] { 900, "差旅报销-张三" });
+            Host.Rows("WORKFLOW.T_PROINST", "PROINST_ID, PROINST_NAME", new object[] { 900, "差旅报销-张三" });
             new PROINSTSETTING { PRODEF_ID = 600, ACTDEF_ID = 603, INITIAL_TYPE = 40, INITIAL_AMOUNT = 5000, LIMIT_TYPE = 10, LIMIT_AMOUNT = 20000, NEXTACTDEF_ID = "604" }.Insert();
             new PROINSTSETTING { PRODEF_ID = 600, ACTDEF_ID = 603, INITIAL_TYPE = 10, INITIAL_AMOUNT = 5000, NEXTACTDEF_ID = "605" }.Insert();
         }
@@ -124,7 +117,7 @@ namespace Finance.Tests
             Assert.Equal("2030-CY-S111-01", new BUDGETPROJECT().FillCollection("WHERE BUDGETPROJECT_DESC = '扩建'").Single().BUDGETPROJECT_CODE);
             Assert.Equal("2030临平服务区餐饮", project.GetTitleName(project, "预算"));
 
-            Rows("HIGHWAY_STORAGE.T_SERVERPARTBUDGET", "BUDGETPROJECT_ID", new object[] { project.BUDGETPROJECT_ID }, new object[] { project.BUDGETPROJECT_ID });
+            Host.Rows("HIGHWAY_STORAGE.T_SERVERPARTBUDGET", "BUDGETPROJECT_ID", new object[] { project.BUDGETPROJECT_ID }, new object[] { project.BUDGETPROJECT_ID });
             project.Delete();
             Assert.False(project.Exists());
             Assert.Equal(0L, project.ExecuteDataTable("SELECT COUNT(*) FROM HIGHWAY_STORAGE.T_SERVERPARTBUDGET WHERE BUDGETPROJECT_ID = " + project.BUDGETPROJECT_ID).Rows[0][0]);

@@ -161,11 +161,9 @@ namespace SuperMap.RealEstate.ServiceModel
         /// <summary>Loads the first record that matches every added search parameter.</summary>
         public bool Search()
         {
-            TModel model = Find(_SearchParameters.ToArray());
+            List<SearchParameter> parameters = new List<SearchParameter>(_SearchParameters);
             _SearchParameters.Clear();
-            if (model == null) return false;
-            PropertyObject = model;
-            return true;
+            return Search(parameters);
         }
 
         /// <summary>Loads the first record that matches every given search parameter.</summary>
