@@ -106,7 +106,7 @@ namespace Finance.Tests
         }
 
         [Fact]
-        public void BackProInstWithdrawsACaseToThePreviousStep()
+        public void BackProInstWithdrawsACaseStepByStepAndHistoryKeepsEachCopyTillItIsArchived()
         {
             Running.Business.FINANCEPROINST _Case = LoanCase(9001, 3);
             new Running.Business.APPLYAPPROVE { FINANCEPROINST_ID = _Case.FINANCEPROINST_ID, APPROVE_TYPE = 90013, APPROVE_INFO = "退回" }.Insert();
@@ -131,7 +131,25 @@ namespace Finance.Tests
             Assert.Equal(0, now.NowActInst_Locked);
             Assert.Equal(1003, _Case.FillCollection("WHERE FINANCEPROINST_ID = 9801")[0].FINANCEPROINST_NEXTID);
             Assert.Equal(0, new Running.Business.APPLYAPPROVE().GetCount("WHERE FINANCEPROINST_ID = 9801"));
-            Assert.Matches("^审批人于.*把流程从环节9103回撤至环节9102$", new History.Business.FINANCEPROINST().FillCollection("WHERE FINANCEPROINST_ID = 9801")[0].FINANCEPROINST_DESC);
+
+            using (var transaction = new Transaction())
+            {
+                new Running.Business.FINANCEPROINST(transaction).BackProInst("9001", "审批人", transaction, out message);
+                transaction.Commit();
+            }
+            Assert.Equal("撤回成功", message);
+            using (var transaction = new Transaction())
+            {
+                var _Archived = new Running.Business.FINANCEPROINST(transaction);
+                _Archived.Select((ValueType)9801);
+                _Archived.Delete();
+                transaction.Commit();
+            }
+            List<History.Business.FINANCEPROINST> copies = new History.Business.FINANCEPROINST().FillCollection("WHERE FINANCEPROINST_ID = 9801 ORDER BY rowid");
+            Assert.Equal(3, copies.Count);
+            Assert.Matches("^审批人于.*把流程从环节9103回撤至环节9102$", copies[0].FINANCEPROINST_DESC);
+            Assert.Matches("^审批人于.*把流程从环节9102回撤至环节9101$", copies[1].FINANCEPROINST_DESC);
+            Assert.Equal(0, new Running.Business.FINANCEPROINST().GetCount("WHERE FINANCEPROINST_ID = 9801"));
         }
 
         [Fact]

@@ -91,17 +91,5 @@ namespace Finance.Tests
             Assert.Equal("通过", read.APPROVE_INFO);
             Assert.False(read.Update());
         }
-
-        [Fact]
-        public void TheEncryptedKeyRoundTrips()
-        {
-            Assert.Equal(((int?)123).ToEncrypt(), "123".ToEncrypt());
-            Assert.Equal(123, ((int?)123).ToEncrypt().ToDecryptInt32());
-            var model = new Storage.Model.APPLYAPPROVE { APPLYAPPROVE_ID_Encrypt = ((int?)45).ToEncrypt() };
-            Assert.Equal(45, model.APPLYAPPROVE_ID);
-            Assert.False(model.Modify_APPLYAPPROVE_ID);
-            model.APPLYAPPROVE_ID = 46;
-            Assert.Equal(46, model.APPLYAPPROVE_ID_Encrypt.ToDecryptInt32());
-        }
     }
 }

@@ -50,7 +50,7 @@ namespace SuperMap.RealEstate.ServiceModel.Hosting
             return connection;
         }
 
-        /// <summary>Sets WAL mode, creates each contract's model tables in its schema, then applies the schema file.</summary>
+        /// <summary>Sets WAL mode, creates each contract's model tables in its schema (History's keep every copy of a key), then applies the schema file.</summary>
         public static void Prepare(IEnumerable<KeyValuePair<string, Type>> schemaContracts)
         {
             foreach (var pair in schemaContracts)
@@ -81,7 +81,7 @@ namespace SuperMap.RealEstate.ServiceModel.Hosting
             string table = schema + ".T_" + name, key = name + "_ID";
             var columns = ModelFiller.Columns(model).Where(p => !p.Name.Equals(key, StringComparison.OrdinalIgnoreCase))
                 .Select(p => "\"" + p.Name + "\" " + SqlType(p.PropertyType)).ToList();
-            Execute(connection, "CREATE TABLE IF NOT EXISTS " + table + " (\"" + key + "\" INTEGER PRIMARY KEY"
+            Execute(connection, "CREATE TABLE IF NOT EXISTS " + table + " (\"" + key + "\" INTEGER" + (schema == "FINANCE_HISTORY" ? "" : " PRIMARY KEY")
                 + string.Concat(columns.Select(c => ", " + c)) + ")", null);
             var existing = new HashSet<string>(Query(connection, "PRAGMA " + schema + ".table_info(\"T_" + name + "\")", null, 0, 0)
                 .Rows.Cast<DataRow>().Select(r => (string)r["name"]), StringComparer.OrdinalIgnoreCase);

@@ -94,7 +94,8 @@ namespace SuperMap.RealEstate.ServiceModel.Hosting
             var names = values.Keys.ToList();
             Execute(names.Count == 0 ? "INSERT INTO " + table + " DEFAULT VALUES" : "INSERT INTO " + table + " (" + string.Join(", ", names.Select(n => "\"" + n + "\""))
                 + ") VALUES (" + string.Join(", ", names.Select((n, i) => "@p" + i)) + ")", names.Select((n, i) => i).ToDictionary(i => "p" + i, i => values[names[i]]));
-            return Search(table, model.GetType(), new[] { new SearchParameter { Name = key, Value = values[key] } });
+            object row = FinanceDatabase.Query(Connection, "SELECT last_insert_rowid()", null, 0, 0).Rows[0][0];
+            return Search(table, model.GetType(), new[] { new SearchParameter { Name = "rowid", Value = row } });
         }
 
         /// <summary>One counter per table name across the Finance schemas, so a record keeps its key when it moves between them.</summary>
