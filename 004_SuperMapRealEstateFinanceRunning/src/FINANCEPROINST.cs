@@ -1349,7 +1349,7 @@ namespace SuperMap.RealEstate.Finance.Running.Business
                             string ownerId = "13";
                             if (!string.IsNullOrWhiteSpace(PROVINCE_CODE))
                             {
-                                DataTable BaseMessage = MobileServicePlatform.Business.CommonHelper.GetWeChatPublicByProvinceCode(this.Transaction, PROVINCE_CODE);
+                                DataTable BaseMessage = MobileServicePlatform.Business.CommonHelper.GetWeChatPublicByProvinceCode(Trans, PROVINCE_CODE);
                                 if (BaseMessage.Rows.Count > 0)
                                 {
                                     ownerId = BaseMessage.Rows[0]["OWNERUNIT_ID"].ToString();
