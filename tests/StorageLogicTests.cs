@@ -126,7 +126,7 @@ namespace Finance.Tests
         [Fact]
         public void ANewCodeFollowsTheHighestCodeOfItsTypeAndServiceArea()
         {
-            new BUDGETPROJECT().ExecuteNonQuery("INSERT INTO T_BUDGETPROJECT (BUDGETPROJECT_CODE) VALUES ('2031-CY-S111-07'), ('2031-CY-S112-09')");
+            new BUDGETPROJECT().ExecuteNonQuery("INSERT INTO T_BUDGETPROJECT (BUDGETPROJECT_CODE) VALUES ('2031-CY-S111-07'), ('2031-CY-S112-09'), ('2031-CY-S1110-12')");
             var project = new BUDGETPROJECT { BUDGETPROJECT_YEAR = 2031, BUDGETPROJECT_TYPE = 21, SERVERPART_ID = 111 };
             project.Insert();
             Assert.Equal("2031-CY-S111-08", project.BUDGETPROJECT_CODE);

@@ -95,7 +95,7 @@ namespace SuperMap.RealEstate.Finance.Storage.Business {
                     return BUDGETPROJECT_CODE;
                 }
                 //无编码
-                string codePattern = EscapeLiteral(BUDGETPROJECT_YEAR + "-" + tmp_type.AUTOTYPE_CODE + "-" + tmp_serverpart.SERVERPART_CODE);
+                string codePattern = EscapeLiteral(BUDGETPROJECT_YEAR + "-" + tmp_type.AUTOTYPE_CODE + "-" + tmp_serverpart.SERVERPART_CODE + "-");
                 // The prefix is escaped for quotes because it is concatenated into the LIKE text.
                 if (GetCount("WHERE BUDGETPROJECT_CODE LIKE '" + codePattern + "%'") == 0) {
                     return BUDGETPROJECT_YEAR + "-" + tmp_type.AUTOTYPE_CODE + "-" + tmp_serverpart.SERVERPART_CODE + "-" + "01";
