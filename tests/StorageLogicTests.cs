@@ -73,12 +73,20 @@ namespace Finance.Tests
             Assert.Equal("111", area.Value);
             Assert.Equal("Budget.aspx?FIELDENUM_ID=" + "103".ToEncrypt() + "&PROVINCE_CODE=" + "330000".ToEncrypt() + "&SERVERPART_ID=" + "111".ToEncrypt(), area.NavigateUrl);
 
+            nodes = new TreeNodeCollection();
+            CommonHelper.BindingServerpartTreeView_Enum(null, "190", "-1", nodes, "", false, "", "", null, null, false, "");
+            Assert.Equal("浙江省", Tree(nodes));
+            Assert.True(nodes[0].PopulateOnDemand);
+
             items.Clear();
             CommonHelper.BindingDropDown_Enum(null, items, "190", "-1", true);
             Assert.Equal("0杭州管理中心=,1临平服务区=111,1长安服务区=112,0宁波管理中心=", Items(items));
             items.Clear();
             CommonHelper.BindingDropDown_Server(null, items, "190", "", false, ServerPartId: "112");
             Assert.Equal("0长安服务区=112", Items(items));
+            items.Clear();
+            CommonHelper.BindingDropDown_Server(null, items, "190", "", false);
+            Assert.Equal("0临平服务区=111,0长安服务区=112", Items(items));
         }
 
         [Fact]

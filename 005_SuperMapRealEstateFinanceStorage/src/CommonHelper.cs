@@ -184,7 +184,7 @@ namespace SuperMap.RealEstate.Finance.Storage.Business
                 }
 
                 //移除既无SERVERPART也无子节点的节点
-                if (ServerPart_ID == "0" && node.ChildNodes.Count == 0)
+                if (ServerPart_ID == "0" && node.ChildNodes.Count == 0 && !node.PopulateOnDemand)
                 {
                     Nodes.Remove(node);
                 }
@@ -300,7 +300,7 @@ namespace SuperMap.RealEstate.Finance.Storage.Business
                 FROM 
                     PLATFORM_DICTIONARY.T_FIELDENUM A,
 		            HIGHWAY_STORAGE.T_SERVERPART B 
-                WHERE A.FIELDENUM_ID = B.FIELDENUM_ID AND B.SERVERPART_ID IN (" + ServerPartId + ") AND A.FIELDEXPLAIN_ID = {0} {1}\r\n                ORDER BY FIELDENUM_PID,FIELDENUM_INDEX {2}";
+                WHERE A.FIELDENUM_ID = B.FIELDENUM_ID AND " + (String.IsNullOrEmpty(ServerPartId) ? "" : "B.SERVERPART_ID IN (" + ServerPartId + ") AND ") + "A.FIELDEXPLAIN_ID = {0} {1}\r\n                ORDER BY FIELDENUM_PID,FIELDENUM_INDEX {2}";
 
             strSql = String.Format(strSql, fieldExplain_ID, PidStr, "ASC");
             return _FieldEnum.ExecuteDataTable(strSql);
