@@ -1,5 +1,4 @@
 // Stand-ins for framework namespaces that the project's files import and use nothing from.
-namespace System.RealEstate { internal static class Namespace { } }
 namespace SuperMap.RealEstate.Utility { internal static class Namespace { } }
 namespace SuperMap.RealEstate.Utilities { internal static class Namespace { } }
 namespace SuperMap.RealEstate.MessageFramework { internal static class Namespace { } }

@@ -1,4 +1,4 @@
-using System.RealEstate;
+using SuperMap.RealEstate;
 using SuperMap.RealEstate.Finance.Storage.Interface;
 
 namespace SuperMap.RealEstate.Finance.Storage.Interface

@@ -1,5 +1,5 @@
 using System;
-using System.RealEstate;
+using SuperMap.RealEstate;
 
 namespace SuperMap.RealEstate.Finance.Storage.Model
 {

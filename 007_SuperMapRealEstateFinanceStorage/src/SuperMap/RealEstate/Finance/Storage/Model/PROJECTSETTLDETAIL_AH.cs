@@ -1,4 +1,4 @@
-using System.RealEstate;
+using SuperMap.RealEstate;
 
 namespace SuperMap.RealEstate.Finance.Storage.Model
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using System.RealEstate;
+using SuperMap.RealEstate;
 using SuperMap.RealEstate.Finance.Storage.Interface;
 
 namespace SuperMap.RealEstate.Finance.Storage.Model
