@@ -112,7 +112,7 @@ namespace SuperMap.RealEstate.ServiceModel
             Transaction transaction = Transaction;
             if (transaction != null)
                 return Transaction.Invoke(transaction.GetClient(CreateServerClientWithCertficate), operation, args);
-            TClient client = CreateServerClientWithCertficate();
+            TClient client = Transaction.Open(CreateServerClientWithCertficate);
             try
             {
                 return Transaction.Invoke(client, operation, args);

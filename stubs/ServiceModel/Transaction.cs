@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
+using System.Threading;
 
 namespace SuperMap.RealEstate.ServiceModel
 {
@@ -15,7 +16,7 @@ namespace SuperMap.RealEstate.ServiceModel
             object client;
             if (!_Clients.TryGetValue(typeof(TClient), out client))
             {
-                client = create();
+                client = Open(create);
                 Invoke(client, "BeginTransaction");
                 _Clients.Add(typeof(TClient), client);
             }
@@ -46,6 +47,27 @@ namespace SuperMap.RealEstate.ServiceModel
             {
                 Invoke(client, operation);
                 Release(client);
+            }
+        }
+
+        /// <summary>A new proxy, opened. Mono's net.tcp listener now and then loses a connection that it accepted, and the
+        /// open then waits for good: an open that takes over ten seconds is aborted and tried again on a new proxy.</summary>
+        internal static TClient Open<TClient>(Func<TClient> create) where TClient : class
+        {
+            for (int attempt = 1; ; attempt++)
+            {
+                TClient client = create();
+                ICommunicationObject channel = (ICommunicationObject)client;
+                try
+                {
+                    using (new Timer(_ => { if (channel.State != CommunicationState.Opened) channel.Abort(); }, null, 10000, Timeout.Infinite))
+                        channel.Open();
+                    return client;
+                }
+                catch (Exception) when (attempt < 3)
+                {
+                    channel.Abort();
+                }
             }
         }
 
