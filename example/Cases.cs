@@ -64,7 +64,7 @@ namespace Example
                 Operation_Type = (int)Enums.FinanceBusinessType.费用申请_运行费用, ProInst_StartDate = new DateTime(2026, 3, 2) }.Insert();
             NowActInst apply = Step(7001, 7101, 701, "申请", 31, "王五【财务部】", Enums.ActInstType.申请);
 
-            // Job 5: the applicant's page creates the case of the activity; once the process has a code, the next request
+            // The applicant's page creates the case of the activity; once the process has a code, the next request
             // finds the case and copies the code in.
             var created = Running.Business.FINANCEPROINST.CreateInstance(Request(apply.NowActInst_ID.Value, 31, "王五"));
             Console.WriteLine("created case {0}: type {1}, dept {2} {3}, applicant {4}, now {5}, step {6}, process '{7}'", created.FINANCEPROINST_ID,
@@ -79,7 +79,7 @@ namespace Example
                 found.GetCount("WHERE PROINST_ID = 7001"));
 
             // Records get keys of their own range: a case's records keep their keys when copied into Storage or History.
-            // Job 6: the case's approvals (by type, then date) and contracts.
+            // The case's approvals (by type, then date) and contracts.
             int id = found.FINANCEPROINST_ID.Value;
             new Running.Business.APPROVED { APPROVED_ID = 7331, FINANCEPROINST_ID = id, APPROVED_TYPE = 2, APPROVED_NAME = "财务复核", APPROVED_DATE = new DateTime(2026, 3, 5) }.Insert();
             new Running.Business.APPROVED { APPROVED_ID = 7332, FINANCEPROINST_ID = id, APPROVED_TYPE = 1, APPROVED_NAME = "部门批复", APPROVED_DATE = new DateTime(2026, 3, 4) }.Insert();
@@ -87,7 +87,7 @@ namespace Example
             Console.WriteLine("approvals: {0}; contracts: {1}", string.Join(", ", found.ApprovedCollection.Select(a => a.APPROVED_NAME)),
                 string.Join(", ", found.CompactCollection.Select(c => c.COMPACT_NAME)));
 
-            // Job 7: the case as XML with dictionary names, turned into print HTML by the example's sheet.
+            // The case as XML with dictionary names, turned into print HTML by the example's sheet.
             Rows("PLATFORM_DICTIONARY.T_FIELDEXPLAIN", "FIELDEXPLAIN_ID, FIELDEXPLAIN_FIELD", new object[] { 95, "FINANCEBUSINESSTYPE" });
             Rows("PLATFORM_DICTIONARY.T_FIELDENUM", "FIELDENUM_ID, FIELDEXPLAIN_ID, FIELDENUM_PID, FIELDENUM_VALUE, FIELDENUM_NAME",
                 new object[] { 951, 95, -1, ((int)Enums.FinanceBusinessType.费用申请_运行费用).ToString(), "运行费用" });
@@ -101,7 +101,7 @@ namespace Example
             Console.WriteLine("as XML: {0} nodes, e.g. {1}{2}", root.ChildNodes.Count, root["ACCEPT_TYPE"].OuterXml, root["FINANCEPROINST_ENDDATE"].OuterXml);
             Console.WriteLine("as HTML: {0}", Running.Business.FINANCEPROINST.Transform("case.xml", "~/Print/Case.xsl").Trim());
 
-            // Job 8: the finished case is copied into Storage with its expense bill, its detail and the opinions.
+            // The finished case is copied into Storage with its expense bill, its detail and the opinions.
             var bill = new Running.Business.EXPENDBILL { EXPENDBILL_ID = 7301, FINANCEPROINST_ID = id, EXPENDBILL_NAME = "差旅费", BILLCODE = "FY-1", PAYMENT_LOWER = 860 };
             bill.Insert();
             new Running.Business.EXPENSEDETAIL { EXPENSEDETAIL_ID = 7311, EXPENSEBILL_ID = bill.EXPENDBILL_ID, EXPENSE_DETAIL = "住宿", EXPENSEDETAIL_AMOUNT = 600 }.Insert();
@@ -127,7 +127,7 @@ namespace Example
                     new Running.Business.FINANCEPROINST(transaction).EndProinst(loan.FINANCEPROINST_ID.ToString(), loan.ACCEPT_TYPE.Value),
                     new Storage.Business.BORROWING().GetCount("WHERE FINANCEPROINST_ID = " + loan.FINANCEPROINST_ID));
 
-            // Job 9: deleting the case moves it, its opinions, approvals, bill and detail into History.
+            // Deleting the case moves it, its opinions, approvals, bill and detail into History.
             using (var transaction = new Transaction())
             {
                 var archived = new Running.Business.FINANCEPROINST(transaction);
@@ -158,7 +158,7 @@ namespace Example
 
         static void CaseSteps()
         {
-            // Job 10: a case at its approval step is withdrawn to the application step; withdrawing it again is refused.
+            // A case at its approval step is withdrawn to the application step; withdrawing it again is refused.
             new ProInst((Transaction)null) { ProInst_ID = 7003, ProInst_Name = "办公费报销-王五", ProDef_ID = 700, ProDef_Name = "费用申请",
                 Operation_Type = (int)Enums.FinanceBusinessType.费用申请_运行费用, ProInst_StartDate = new DateTime(2026, 3, 6) }.Insert();
             Step(7003, 7131, 701, "申请", 31, "王五【财务部】", Enums.ActInstType.申请);
@@ -181,7 +181,7 @@ namespace Example
                 new Running.Business.FINANCEPROINST(transaction).BackProInst("7003", "王五", transaction, out message);
             Console.WriteLine("withdrawn again: {0}", message);
 
-            // Job 11: the case is at the approver's step; its approver and its applicant are each sent a notice, in the background,
+            // The case is at the approver's step; its approver and its applicant are each sent a notice, in the background,
             // to the listener that WeChatPushUrl points at. The approver's push subscriptions are read by user or phone.
             Rows("MOBILESERVICE_PLATFORM.T_WECHATPUBLICSIGN", "WECHATPUBLICSIGN_ID, PROVINCE_CODE, OWNERUNIT_ID", new object[] { 1, "330000", 27 });
             Rows("MOBILESERVICE_PLATFORM.T_MEMBERSHIP", "MEMBERSHIP_ID, PROVINCE_CODE, MEMBERSHIP_MOBILEPHONE, OWNERUNIT_ID", new object[] { 1, "330000", "13800000032", 27 });

@@ -44,7 +44,7 @@ namespace Example
                 new object[] { 500, 506, 507 });
             Rows("WORKFLOW.T_PROINST", "PROINST_ID, PROINST_NAME", new object[] { 800, "差旅报销-张三" });
 
-            // Job 12: service-area lists and tree.
+            // Service-area lists and tree.
             var items = new List<ListItemEx>();
             Storage.Business.CommonHelper.BindingSERVERPART("90", -1, 0, null, null, "", null, items);
             Console.WriteLine("service-area items: " + string.Join(", ", items.Select(i => new string('-', i.Level) + i.Text + (i.Enabled ? "=" + i.Value : " (disabled)"))));
@@ -63,7 +63,7 @@ namespace Example
             DataTable children = Storage.Business.CommonHelper.GetServerpartDataSource(null, "90", "2", "长安", "");
             Console.WriteLine("children of 杭州管理中心 named like 长安: " + string.Join(", ", children.Rows.Cast<DataRow>().Select(r => r["FIELDENUM_NAME"] + "=" + r["SERVERPART_ID"])));
 
-            // Job 13: budget projects numbered under type and service area.
+            // Budget projects numbered under type and service area.
             var first = new Storage.Business.BUDGETPROJECT { BUDGETPROJECT_YEAR = 2026, BUDGETPROJECT_TYPE = 1, SERVERPART_ID = 11 };
             first.Insert();
             var second = new Storage.Business.BUDGETPROJECT { BUDGETPROJECT_YEAR = 2026, BUDGETPROJECT_TYPE = 1, SERVERPART_ID = 11 };
@@ -78,7 +78,7 @@ namespace Example
             first.Delete();
             Console.WriteLine("deleted {0}: its budget rows {1} -> {2}, project left: {3}", first.BUDGETPROJECT_CODE, before, budgetRows(), first.Exists());
 
-            // Job 14: next steps (the gateway chooses by amount) and back steps (those approved in the case).
+            // Next steps (the gateway chooses by amount) and back steps (those approved in the case).
             new Storage.Business.PROINSTSETTING { PRODEF_ID = 500, ACTDEF_ID = 503, INITIAL_TYPE = 40, INITIAL_AMOUNT = 5000, NEXTACTDEF_ID = "504" }.Insert();
             new Storage.Business.PROINSTSETTING { PRODEF_ID = 500, ACTDEF_ID = 503, INITIAL_TYPE = 10, INITIAL_AMOUNT = 5000, NEXTACTDEF_ID = "505" }.Insert();
             var setting = new Storage.Business.PROINSTSETTING();
@@ -95,7 +95,7 @@ namespace Example
             setting.BindingBackActDef(back, "500", "506", "700");
             Console.WriteLine("back steps from 出纳支付: " + string.Join(", ", back.Rows.Cast<DataRow>().Select(r => r["ActDef_Name"] + "=" + r["ActDef_ID"])));
 
-            // Jobs 6 and 7 for Storage: a stored case's process, approvals, and XML with dictionary names.
+            // A stored case's process, approvals, and XML with dictionary names.
             var proinst = new Storage.Business.FINANCEPROINST { PROINST_ID = 800, PRODEF_ID = 500, ACCEPT_NAME = "差旅报销", FINANCEPROINST_STATE = 9 };
             proinst.Insert();
             new Storage.Business.APPROVED { FINANCEPROINST_ID = proinst.FINANCEPROINST_ID, APPROVED_TYPE = 504, APPROVED_NAME = "总经理审批", APPROVED_DATE = new DateTime(2026, 12, 3) }.Insert();
