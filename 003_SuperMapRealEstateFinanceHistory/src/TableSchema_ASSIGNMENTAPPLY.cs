@@ -1,5 +1,4 @@
-namespace SuperMap.
-RealEstate.Finance.History.Interface
+namespace SuperMap.RealEstate.Finance.History.Interface
 {
     
     /// <summary>
