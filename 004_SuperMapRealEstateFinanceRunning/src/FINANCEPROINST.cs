@@ -1308,23 +1308,23 @@ namespace SuperMap.RealEstate.Finance.Running.Business
                         int applicantUserId = _FINANCEPROINST.STAFF_ID.Value;//获取申请人的UserId
                         // __ProInst can be null when no process row matches. In that case the
                         // ProInst_Name access below throws and the catch logs it.
-                        ProInst owp = _FINANCEPROINST.__ProInst;
+                        ProInst proInst = _FINANCEPROINST.__ProInst;
                         string companyName = "";
-                        if (!string.IsNullOrWhiteSpace(owp.ProInst_Name))
+                        if (!string.IsNullOrWhiteSpace(proInst.ProInst_Name))
                         {
-                            companyName = owp.ProInst_Name;
+                            companyName = proInst.ProInst_Name;
                         }
                         else
                         {
-                            companyName = owp.ProDef_Name;
+                            companyName = proInst.ProDef_Name;
                         }
                         // One timestamp is shared by every message in this send.
                         string dateTime = DateTime.Now.ToString();
                         //需要审批人的UserId
-                        string _USER_ID=owp.NowActInst.User_ID.ToString();
+                        string _USER_ID=proInst.NowActInst.User_ID.ToString();
                         // User_Name is cut at the first '【'. Only the text before the bracket is
                         // kept as the approver's name. A name without '【' is kept whole.
-                        string ApproveUser = owp.NowActInst.User_Name.Split(new char[] { '【' })[0];
+                        string ApproveUser = proInst.NowActInst.User_Name.Split(new char[] { '【' })[0];
                         string _FUSER_ID = "";//存储外单审批人手机号
                         string _FUserPhone = ConfigurationManager.AppSettings["ExPhoneNum"];
                         WorkFlow.Instance.Business.ActInst _ActInst = new WorkFlow.Instance.Business.ActInst(Trans);
@@ -1334,7 +1334,7 @@ namespace SuperMap.RealEstate.Finance.Running.Business
                         // applicant has only just created the case and no approver is waiting.
                         if (WorkType == 1)//待审批
                         {
-                            if (owp.NowActInst.ActInst_Type == Enums.ActInstType.申请 && dt_ActInst.Rows.Count < 2)
+                            if (proInst.NowActInst.ActInst_Type == Enums.ActInstType.申请 && dt_ActInst.Rows.Count < 2)
                             {
                                 NeedPush = false;
                             }
@@ -1380,7 +1380,7 @@ namespace SuperMap.RealEstate.Finance.Running.Business
                                     List<PushParam> list = new List<PushParam>();
                                     GroupPushDetail _Detail = GetPushDetail(Trans, 1, WorkType, _FINANCEPROINST, dateTime, dt_ActInst);
                                     _Detail.PUSHLOG_CONTENT = "业务待审批";
-                                    _Detail.PUSH_DESC = string.IsNullOrWhiteSpace(owp.ProInst_Name) ? (string.IsNullOrWhiteSpace(_FINANCEPROINST.ACCEPT_NAME) ? (owp.ProDef_Name) : (_FINANCEPROINST.ACCEPT_NAME)) : owp.ProInst_Name;
+                                    _Detail.PUSH_DESC = string.IsNullOrWhiteSpace(proInst.ProInst_Name) ? (string.IsNullOrWhiteSpace(_FINANCEPROINST.ACCEPT_NAME) ? (proInst.ProDef_Name) : (_FINANCEPROINST.ACCEPT_NAME)) : proInst.ProInst_Name;
                                     // Every phone gets its own PushParam, but they all share the
                                     // same serialized detail. All of them go out in one POST.
                                     foreach (string fUserPhone in _FUSER_ID.Split(','))
@@ -1388,7 +1388,7 @@ namespace SuperMap.RealEstate.Finance.Running.Business
                                         PushParam pushParam = new PushParam();
                                         pushParam.OwnerID = ownerId;
                                         pushParam.PhoneNum = fUserPhone;
-                                        pushParam.BusinessType = owp.Operation_Type_BaseValue.TryParseToString();
+                                        pushParam.BusinessType = proInst.Operation_Type_BaseValue.TryParseToString();
                                         pushParam.GroupPushDetailJsonString = Newtonsoft.Json.JsonConvert.SerializeObject(_Detail);
                                         // KeyID is sent so the mobile detail page can open this
                                         // case.
@@ -1402,7 +1402,7 @@ namespace SuperMap.RealEstate.Finance.Running.Business
                                 }
                             }
                             //推送消息给申请人
-                            if (owp.NowActInst.User_ID != _FINANCEPROINST.STAFF_ID)
+                            if (proInst.NowActInst.User_ID != _FINANCEPROINST.STAFF_ID)
                             {
                                 dt_iner = new FrameWork.Business.User(Trans).ExecuteDataTable($"SELECT USER_MOBILEPHONE FROM PLATFORM_FRAMEWORK.T_USER WHERE User_ID = {_FINANCEPROINST.STAFF_ID}");
                                 if (dt_iner.Rows.Count > 0 && !string.IsNullOrWhiteSpace(dt_iner.Rows[0][0].ToString()))
@@ -1410,11 +1410,11 @@ namespace SuperMap.RealEstate.Finance.Running.Business
                                     List<PushParam> list = new List<PushParam>();
                                     GroupPushDetail _Detail = GetPushDetail(Trans, 2, WorkType, _FINANCEPROINST, dateTime, dt_ActInst);
                                     _Detail.PUSHLOG_CONTENT = "申请业务待审批";
-                                    _Detail.PUSH_DESC = "【申请提醒】" + (string.IsNullOrWhiteSpace(owp.ProInst_Name) ? (string.IsNullOrWhiteSpace(_FINANCEPROINST.ACCEPT_NAME) ? (owp.ProDef_Name) : (_FINANCEPROINST.ACCEPT_NAME)) : owp.ProInst_Name);
+                                    _Detail.PUSH_DESC = "【申请提醒】" + (string.IsNullOrWhiteSpace(proInst.ProInst_Name) ? (string.IsNullOrWhiteSpace(_FINANCEPROINST.ACCEPT_NAME) ? (proInst.ProDef_Name) : (_FINANCEPROINST.ACCEPT_NAME)) : proInst.ProInst_Name);
                                     PushParam pushParam = new PushParam();
                                     pushParam.OwnerID = ownerId;
                                     pushParam.PhoneNum = dt_iner.Rows[0][0].ToString();
-                                    pushParam.BusinessType = owp.Operation_Type_BaseValue.TryParseToString();
+                                    pushParam.BusinessType = proInst.Operation_Type_BaseValue.TryParseToString();
                                     pushParam.GroupPushDetailJsonString = Newtonsoft.Json.JsonConvert.SerializeObject(_Detail);
                                     pushParam.BusinessParams = _FINANCEPROINST.KeyID;//推送详情页id
                                     list.Add(pushParam);

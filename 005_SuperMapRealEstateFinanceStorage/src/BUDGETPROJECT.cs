@@ -105,11 +105,11 @@ namespace SuperMap.RealEstate.Finance.Storage.Business {
                     to_cal_code = FillCollection("WHERE BUDGETPROJECT_CODE LIKE '" + codePattern + "%' ORDER BY BUDGETPROJECT_CODE DESC");
                     int _tempcount = 1;
                     if (to_cal_code.Count > 0) {
-                        var iddd = to_cal_code[0].BUDGETPROJECT_CODE.Split('-');
-                        if (iddd.Length > 3) {
+                        var codeParts = to_cal_code[0].BUDGETPROJECT_CODE.Split('-');
+                        if (codeParts.Length > 3) {
                             // The fourth dash-separated part is the serial. If the code has fewer
                             // parts, the serial starts again at 1.
-                            _tempcount = int.Parse(iddd[3]) + 1;
+                            _tempcount = int.Parse(codeParts[3]) + 1;
                         }
                     }
                     return BUDGETPROJECT_YEAR + "-" + tmp_type.AUTOTYPE_CODE + "-" + tmp_serverpart.SERVERPART_CODE + "-" + _tempcount.ToString().PadLeft(2, '0');
