@@ -111,9 +111,9 @@ namespace Example
                 bool ended = new Running.Business.FINANCEPROINST(transaction).EndProinst(id.ToString(), created.ACCEPT_TYPE.Value);
                 if (ended) transaction.Commit();
                 Console.WriteLine("finished: {0}; in Storage: case {1}, bills {2}, details {3}, opinions {4}; still running: {5}", ended,
-                    new Storage.Business.FINANCEPROINST().Exists((ValueType)id), new Storage.Business.EXPENDBILL().GetCount("WHERE FINANCEPROINST_ID = " + id),
+                    new Storage.Business.FINANCEPROINST().Exists(id), new Storage.Business.EXPENDBILL().GetCount("WHERE FINANCEPROINST_ID = " + id),
                     new Storage.Business.EXPENSEDETAIL().GetCount("WHERE EXPENSEBILL_ID = " + bill.EXPENDBILL_ID),
-                    new Storage.Business.APPLYAPPROVE().GetCount("WHERE FINANCEPROINST_ID = " + id), found.Exists((ValueType)id));
+                    new Storage.Business.APPLYAPPROVE().GetCount("WHERE FINANCEPROINST_ID = " + id), found.Exists(id));
             }
             // A loan case whose opinion is already in Storage: putting it in fails, and the loan copied before is rolled back.
             var loan = new Running.Business.FINANCEPROINST { FINANCEPROINST_ID = 7902, PROINST_ID = 7002, ACCEPT_TYPE = (int)Enums.FinanceBusinessType.借款管理_借款申请, ACCEPT_NAME = "备用金" };
@@ -131,14 +131,14 @@ namespace Example
             using (var transaction = new Transaction())
             {
                 var archived = new Running.Business.FINANCEPROINST(transaction);
-                archived.Select((ValueType)id);
+                archived.Select(id);
                 archived.Delete();
                 transaction.Commit();
             }
             Console.WriteLine("deleted case {0}: in History case {1}, approvals {2}, bills {3}, details {4}; left in Running: case {5}, approvals {6}, bills {7}, contracts {8}",
-                id, new History.Business.FINANCEPROINST().Exists((ValueType)id), new History.Business.APPROVED().GetCount("WHERE FINANCEPROINST_ID = " + id),
+                id, new History.Business.FINANCEPROINST().Exists(id), new History.Business.APPROVED().GetCount("WHERE FINANCEPROINST_ID = " + id),
                 new History.Business.EXPENDBILL().GetCount("WHERE FINANCEPROINST_ID = " + id), new History.Business.EXPENSEDETAIL().GetCount("WHERE EXPENSEBILL_ID = " + bill.EXPENDBILL_ID),
-                found.Exists((ValueType)id), new Running.Business.APPROVED().GetCount("WHERE FINANCEPROINST_ID = " + id),
+                found.Exists(id), new Running.Business.APPROVED().GetCount("WHERE FINANCEPROINST_ID = " + id),
                 new Running.Business.EXPENDBILL().GetCount("WHERE FINANCEPROINST_ID = " + id), new Running.Business.PROINSTCOMPACT().GetCount("WHERE FINANCEPROINST_ID = " + id));
             CaseSteps();
         }

@@ -33,7 +33,7 @@ namespace Example
             Console.WriteLine("inserted APPLYAPPROVE {0}, key {1}", approve.APPLYAPPROVE_ID, approve.APPLYAPPROVE_ID_Encrypt);
 
             var byKey = new Storage.Business.APPLYAPPROVE();
-            Console.WriteLine("select by key: {0}, {1}", byKey.Select((ValueType)approve.APPLYAPPROVE_ID.Value), byKey.STAFF_NAME);
+            Console.WriteLine("select by key: {0}, {1}", byKey.Select(approve.APPLYAPPROVE_ID.Value), byKey.STAFF_NAME);
             var byEncrypted = new Storage.Business.APPLYAPPROVE { APPLYAPPROVE_ID_Encrypt = approve.APPLYAPPROVE_ID_Encrypt };
             Console.WriteLine("select by encrypted key: {0}, {1}", byEncrypted.Select(), byEncrypted.ACTINST_NAME);
             Console.WriteLine("exists: {0}", byEncrypted.Exists());
@@ -51,7 +51,7 @@ namespace Example
             Console.WriteLine("count: {0}", new Storage.Business.APPLYAPPROVE().GetCount("WHERE FINANCEPROINST_ID = 7"));
 
             byKey.Delete();
-            Console.WriteLine("deleted {0}, exists now: {1}", approve.APPLYAPPROVE_ID, new Storage.Business.APPLYAPPROVE().Exists((ValueType)approve.APPLYAPPROVE_ID.Value));
+            Console.WriteLine("deleted {0}, exists now: {1}", approve.APPLYAPPROVE_ID, new Storage.Business.APPLYAPPROVE().Exists(approve.APPLYAPPROVE_ID.Value));
 
             using (var transaction = new Transaction())
             {
@@ -92,7 +92,7 @@ namespace Example
             var bill = new Running.Business.EXPENDBILL { FINANCEPROINST_ID = 9, BILLCODE = "R-100", EXPENDBILL_NAME = "会议费" };
             bill.Insert();
             var read = new Running.Business.EXPENDBILL();
-            Console.WriteLine("select {0}: {1}, {2}", bill.EXPENDBILL_ID, read.Select((ValueType)bill.EXPENDBILL_ID.Value), read.EXPENDBILL_NAME);
+            Console.WriteLine("select {0}: {1}, {2}", bill.EXPENDBILL_ID, read.Select(bill.EXPENDBILL_ID.Value), read.EXPENDBILL_NAME);
             read.EXPENDBILL_NAME = "培训费";
             Console.WriteLine("update: {0}", read.Update());
             Console.WriteLine("bill number R-100 repeats: {0}; for its own bill: {1}; B-001 (in Storage): {2}",

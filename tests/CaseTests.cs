@@ -109,7 +109,7 @@ namespace Finance.Tests
             Running.Business.FINANCEPROINST created = Running.Business.FINANCEPROINST.CreateInstance(Host.Request(now));
 
             var stored = new Running.Business.FINANCEPROINST();
-            Assert.True(stored.Select((ValueType)created.FINANCEPROINST_ID.Value));
+            Assert.True(stored.Select(created.FINANCEPROINST_ID.Value));
             Assert.Equal(8101, stored.PROINST_ID);
             Assert.Equal((int)BusinessType.资金申请_运行资金, stored.ACCEPT_TYPE);
             Assert.Equal(new DateTime(2026, 3, 2), stored.FINANCEPROINST_CREATEDATE);
@@ -197,7 +197,7 @@ namespace Finance.Tests
 
             Assert.Equal(0, new Storage.Business.BORROWING().GetCount("WHERE FINANCEPROINST_ID = 8501"));
             Assert.Equal(1, new Storage.Business.APPLYAPPROVE().GetCount("WHERE FINANCEPROINST_ID = 8501"));
-            Assert.False(new Storage.Business.FINANCEPROINST().Exists((ValueType)8501));
+            Assert.False(new Storage.Business.FINANCEPROINST().Exists(8501));
         }
 
         [Fact]
@@ -212,7 +212,7 @@ namespace Finance.Tests
             using (var transaction = new Transaction())
             {
                 var _Case = new Running.Business.FINANCEPROINST(transaction);
-                _Case.Select((ValueType)8601);
+                _Case.Select(8601);
                 _Case.Delete();
                 transaction.Commit();
             }
@@ -237,7 +237,7 @@ namespace Finance.Tests
             using (var transaction = new Transaction())
             {
                 var _Case = new Running.Business.FINANCEPROINST(transaction);
-                _Case.Select((ValueType)8701);
+                _Case.Select(8701);
                 _Case.Delete();
                 transaction.Commit();
             }

@@ -19,7 +19,7 @@ namespace Finance.Tests
             Assert.True(read.Update());
             var vehicle = new History.Business.VEHICLEAPPLY { FINANCEPROINST_ID = 301 };
             vehicle.Insert();
-            Assert.True(new History.Business.VEHICLEAPPLY().Exists((ValueType)vehicle.VEHICLEAPPLY_ID.Value));
+            Assert.True(new History.Business.VEHICLEAPPLY().Exists(vehicle.VEHICLEAPPLY_ID.Value));
             Assert.Equal(800.5, new History.Business.LOANBILL().FillCollection("WHERE FINANCEPROINST_ID = 301")[0].BORROW_TOTALAMOUNT);
             read.Delete();
             Assert.Equal(0, new History.Business.LOANBILL().GetCount("WHERE FINANCEPROINST_ID = 301"));

@@ -141,7 +141,7 @@ namespace Finance.Tests
             using (var transaction = new Transaction())
             {
                 var _Archived = new Running.Business.FINANCEPROINST(transaction);
-                _Archived.Select((ValueType)9801);
+                _Archived.Select(9801);
                 _Archived.Delete();
                 transaction.Commit();
             }

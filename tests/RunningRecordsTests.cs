@@ -91,7 +91,7 @@ namespace Finance.Tests
             instruction.ExecuteNonQuery("INSERT INTO A_RE_FNC_INSTRUCTIONS (INSTRUCTIONS_ID, EXPENDBILL_AH_ID) VALUES (" + instruction.INSTRUCTIONS_ID + ", " + bill.EXPENDBILL_ID + ")");
 
             bill.Delete();
-            Assert.False(bill.Exists((ValueType)bill.EXPENDBILL_ID.Value));
+            Assert.False(bill.Exists(bill.EXPENDBILL_ID.Value));
             var left = new Storage.Business.INSTRUCTIONS().FillCollection("WHERE FINANCEPROINST_ID = 206");
             Assert.Equal(new int?[] { unrelated.INSTRUCTIONS_ID }, left.ConvertAll(x => x.INSTRUCTIONS_ID).ToArray());
         }
@@ -104,9 +104,9 @@ namespace Finance.Tests
             var sign = new Running.Business.JOINTLYSIGN { FK_OVERTIMEAPPLY = apply.OVERTIMEAPPLY_ID.ToString(), SHAREHOLDERID = "S1", SOURCETYPE = OverTimeApplySourceType.FIContract };
             sign.Insert();
             sign.Delete();
-            Assert.False(sign.Exists((ValueType)sign.JOINTLYSIGN_ID.Value));
+            Assert.False(sign.Exists(sign.JOINTLYSIGN_ID.Value));
             var read = new Running.Business.OVERTIMEAPPLY();
-            read.Select((ValueType)apply.OVERTIMEAPPLY_ID.Value);
+            read.Select(apply.OVERTIMEAPPLY_ID.Value);
             Assert.Null(read.SHAREHOLDERID);
             Assert.Null(read.SHAREHOLDERNAME);
 
@@ -117,7 +117,7 @@ namespace Finance.Tests
             new Running.Business.SUBSCRIBEFEE { SHAREHOLDERID = "S2", SOURCETYPE = OverTimeApplySourceType.RealPropertyTrade }.Insert();
             new Running.Business.SUBSCRIBEFEE { SHAREHOLDERID = "S2", SOURCETYPE = OverTimeApplySourceType.FIContract }.Insert();
             fee.Delete();
-            read.Select((ValueType)second.OVERTIMEAPPLY_ID.Value);
+            read.Select(second.OVERTIMEAPPLY_ID.Value);
             Assert.Null(read.SHAREHOLDERID);
 
             var third = new Running.Business.OVERTIMEAPPLY { SHAREHOLDERID = "S5", SHAREHOLDERNAME = "股东戊" };
@@ -126,7 +126,7 @@ namespace Finance.Tests
             first.Insert();
             new Running.Business.JOINTLYSIGN { SHAREHOLDERID = "S5", SOURCETYPE = OverTimeApplySourceType.FIContract }.Insert();
             first.Delete();
-            read.Select((ValueType)third.OVERTIMEAPPLY_ID.Value);
+            read.Select(third.OVERTIMEAPPLY_ID.Value);
             Assert.Equal("S5", read.SHAREHOLDERID);
         }
 
@@ -139,7 +139,7 @@ namespace Finance.Tests
             detail.Insert();
             detail.Delete();
             var read = new Running.Business.EXPENSEBILL();
-            read.Select((ValueType)bill.EXPENSEBILL_ID.Value);
+            read.Select(bill.EXPENSEBILL_ID.Value);
             Assert.Null(read.SHAREHOLDERID);
 
             var other = new Running.Business.EXPENSEBILL { SHAREHOLDERID = "S4" };
@@ -147,7 +147,7 @@ namespace Finance.Tests
             var plain = new Running.Business.EXPENSEDETAIL { EXPENSETYPECODE = "T1", EXPENSEBILLID = other.EXPENSEBILL_ID };
             plain.Insert();
             plain.Delete();
-            read.Select((ValueType)other.EXPENSEBILL_ID.Value);
+            read.Select(other.EXPENSEBILL_ID.Value);
             Assert.Equal("S4", read.SHAREHOLDERID);
             Assert.Equal(0, new Running.Business.EXPENSEDETAIL().GetCount("WHERE EXPENSEBILLID = " + other.EXPENSEBILL_ID));
         }

@@ -35,7 +35,7 @@ namespace Finance.Tests
             Assert.Equal(2, new Storage.Business.APPLYAPPROVE().GetCount("WHERE FINANCEPROINST_ID = 101"));
 
             read.Delete();
-            Assert.False(new Storage.Business.APPLYAPPROVE().Exists((ValueType)approve.APPLYAPPROVE_ID.Value));
+            Assert.False(new Storage.Business.APPLYAPPROVE().Exists(approve.APPLYAPPROVE_ID.Value));
             Assert.Equal(1, new Storage.Business.APPLYAPPROVE().GetCount("WHERE FINANCEPROINST_ID = 101"));
         }
 
@@ -43,7 +43,7 @@ namespace Finance.Tests
         public void SelectAndSearchSayWhenNothingIsFound()
         {
             var approve = new Storage.Business.APPLYAPPROVE();
-            Assert.False(approve.Select((ValueType)987654));
+            Assert.False(approve.Select(987654));
             approve.AddSearchParameter("STAFF_NAME", "nobody");
             Assert.False(approve.Search());
             Assert.Empty(approve.FillCollection("WHERE FINANCEPROINST_ID = -1"));
@@ -78,7 +78,7 @@ namespace Finance.Tests
             var first = new Storage.Business.APPLYAPPROVE { STAFF_NAME = "王五", APPROVE_INFO = "待审" };
             first.Insert();
             var second = new Storage.Business.APPLYAPPROVE();
-            second.Select((ValueType)first.APPLYAPPROVE_ID.Value);
+            second.Select(first.APPLYAPPROVE_ID.Value);
 
             first.STAFF_NAME = "赵六";
             first.Update();
@@ -86,7 +86,7 @@ namespace Finance.Tests
             second.Update();
 
             var read = new Storage.Business.APPLYAPPROVE();
-            read.Select((ValueType)first.APPLYAPPROVE_ID.Value);
+            read.Select(first.APPLYAPPROVE_ID.Value);
             Assert.Equal("赵六", read.STAFF_NAME);
             Assert.Equal("通过", read.APPROVE_INFO);
             Assert.False(read.Update());

@@ -184,7 +184,7 @@ namespace SuperMap.RealEstate.ServiceModel
         /// <summary>Loads the record with the given key; false when the key is empty or not found.</summary>
         public bool Load(object keyValue)
         {
-            return keyValue != null && keyValue.ToString().Length > 0 && Select((ValueType)Convert.ToInt32(keyValue));
+            return keyValue != null && keyValue.ToString().Length > 0 && Select(Convert.ToInt32(keyValue));
         }
 
         /// <summary>Updates a record that has a key, inserts one that has none.</summary>
