@@ -92,7 +92,7 @@ namespace SuperMap.RealEstate.ServiceModel.Hosting
                 .Where(v => v.Value != null).ToDictionary(v => v.Key, v => v.Value, StringComparer.OrdinalIgnoreCase);
             if (!values.ContainsKey(key)) values[key] = NextKey(name, key);
             var names = values.Keys.ToList();
-            Execute(names.Count == 0 ? "INSERT INTO " + table + " DEFAULT VALUES" : "INSERT INTO " + table + " (" + string.Join(", ", names.Select(n => "\"" + n + "\""))
+            Execute("INSERT INTO " + table + " (" + string.Join(", ", names.Select(n => "\"" + n + "\""))
                 + ") VALUES (" + string.Join(", ", names.Select((n, i) => "@p" + i)) + ")", names.Select((n, i) => i).ToDictionary(i => "p" + i, i => values[names[i]]));
             object row = FinanceDatabase.Query(Connection, "SELECT last_insert_rowid()", null, 0, 0).Rows[0][0];
             return Search(table, model.GetType(), new[] { new SearchParameter { Name = "rowid", Value = row } });
