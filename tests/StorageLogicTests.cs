@@ -152,6 +152,9 @@ namespace Finance.Tests
             DataTable back = StepTable();
             new PROINSTSETTING().BindingBackActDef(back, "600", "606", "7001");
             Assert.Equal(new[] { "604", "602", "601" }, back.Rows.Cast<DataRow>().Select(r => (string)r["ActDef_ID"]));
+            back.Clear();
+            new PROINSTSETTING().BindingBackActDef(back, "600", "606", "");
+            Assert.Empty(back.Rows);
         }
 
         [Fact]

@@ -71,7 +71,7 @@ namespace SuperMap.RealEstate.Finance.Storage.Business
             int lbNextActDef = 0;
             if (WorkFlowPage)
             {
-                var List = new PROINSTSETTING(Transaction).FillCollection("WHERE ACTDEF_ID = " + _ActDef_ID + " AND PRODEF_ID = " + _ProDef_ID);
+                var List = new PROINSTSETTING(Transaction).FillCollection("WHERE ACTDEF_ID = :ACTDEF_ID AND PRODEF_ID = :PRODEF_ID", new Dictionary<string, object> { { "ACTDEF_ID", _ActDef_ID }, { "PRODEF_ID", _ProDef_ID } });
                 foreach (var item in List)
                 {
 
@@ -98,7 +98,7 @@ namespace SuperMap.RealEstate.Finance.Storage.Business
 
             if (lbNextActDef == 0)
             {
-                var ActDefList = new ActDef(Transaction).FillCollection("WHERE PRODEF_ID = " + _ProDef_ID + " AND ACTDEF_ID IN (SELECT NEXTACTDEF_ID FROM T_ROUTE WHERE ACTDEF_ID = " + _ActDef_ID + " AND PRODEF_ID = " + _ProDef_ID + ") ORDER BY ACTDEF_TYPE,ACTDEF_ID");
+                var ActDefList = new ActDef(Transaction).FillCollection("WHERE PRODEF_ID = :PRODEF_ID AND ACTDEF_ID IN (SELECT NEXTACTDEF_ID FROM T_ROUTE WHERE ACTDEF_ID = :ACTDEF_ID AND PRODEF_ID = :PRODEF_ID) ORDER BY ACTDEF_TYPE,ACTDEF_ID", new Dictionary<string, object> { { "ACTDEF_ID", _ActDef_ID }, { "PRODEF_ID", _ProDef_ID } });
                 foreach (var ad in ActDefList)
                 {
                     if (System.RealEstate_Extend.ToInt32(ad.ActDef_Type) == (int)ActDefType.Fork || 
@@ -124,7 +124,7 @@ namespace SuperMap.RealEstate.Finance.Storage.Business
             int lbNextActDef = 0;
             if (WorkFlowPage)
             {
-                var List = new PROINSTSETTING(Transaction).FillCollection("WHERE ACTDEF_ID = " + _ActDef_ID + " AND PRODEF_ID = " + _ProDef_ID);
+                var List = new PROINSTSETTING(Transaction).FillCollection("WHERE ACTDEF_ID = :ACTDEF_ID AND PRODEF_ID = :PRODEF_ID", new Dictionary<string, object> { { "ACTDEF_ID", _ActDef_ID }, { "PRODEF_ID", _ProDef_ID } });
                 foreach (var item in List)
                 {
 
@@ -149,7 +149,7 @@ namespace SuperMap.RealEstate.Finance.Storage.Business
 
             if (lbNextActDef == 0)
             {
-                var ActDefList = new ActDef(Transaction).FillCollection("WHERE PRODEF_ID = " + _ProDef_ID + " AND ACTDEF_ID IN (SELECT NEXTACTDEF_ID FROM T_ROUTE WHERE ACTDEF_ID = " + _ActDef_ID + " AND PRODEF_ID = " + _ProDef_ID + ") ORDER BY ACTDEF_TYPE,ACTDEF_ID");
+                var ActDefList = new ActDef(Transaction).FillCollection("WHERE PRODEF_ID = :PRODEF_ID AND ACTDEF_ID IN (SELECT NEXTACTDEF_ID FROM T_ROUTE WHERE ACTDEF_ID = :ACTDEF_ID AND PRODEF_ID = :PRODEF_ID) ORDER BY ACTDEF_TYPE,ACTDEF_ID", new Dictionary<string, object> { { "ACTDEF_ID", _ActDef_ID }, { "PRODEF_ID", _ProDef_ID } });
                 foreach (var ad in ActDefList)
                 {
                     if (System.RealEstate_Extend.ToInt32(ad.ActDef_Type) == (int)ActDefType.Fork ||
@@ -205,7 +205,7 @@ namespace SuperMap.RealEstate.Finance.Storage.Business
         /// </summary>
         public void BindingBackActDef(DataTable _DataTable, string _ProDef_ID, string _ActDef_ID,string _FINANCEPROINST_ID)
         {
-            var ActDefList = new ActDef(Transaction).FillCollection("WHERE PRODEF_ID = " + _ProDef_ID + " AND ACTDEF_ID IN (SELECT ACTDEF_ID FROM T_ROUTE WHERE NEXTACTDEF_ID IN (" + _ActDef_ID + ") AND PRODEF_ID = " + _ProDef_ID + ") ORDER BY ACTDEF_TYPE,ACTDEF_ID");
+            var ActDefList = new ActDef(Transaction).FillCollection("WHERE PRODEF_ID = :PRODEF_ID AND ACTDEF_ID IN (SELECT ACTDEF_ID FROM T_ROUTE WHERE NEXTACTDEF_ID IN (:ACTDEF_ID) AND PRODEF_ID = :PRODEF_ID) ORDER BY ACTDEF_TYPE,ACTDEF_ID", new Dictionary<string, object> { { "ACTDEF_ID", _ActDef_ID }, { "PRODEF_ID", _ProDef_ID } });
             foreach (var ad in ActDefList)
             {
                 if (System.RealEstate_Extend.ToInt32(ad.ActDef_Type) == (int)ActDefType.Fork ||
@@ -215,7 +215,7 @@ namespace SuperMap.RealEstate.Finance.Storage.Business
                     this.BindingBackActDef(_DataTable, _ProDef_ID, ad.ActDef_ID.ToString(), _FINANCEPROINST_ID);
                     continue;
                 }
-                if (this.ExecuteDataTable("SELECT 1 FROM FINANCE_RUNNING.T_APPLYAPPROVE WHERE FINANCEPROINST_ID = " + _FINANCEPROINST_ID + " AND APPROVE_TYPE = " + ad.ActDef_ID.ToString()).Rows.Count > 0)
+                if (this.ExecuteDataTable("SELECT 1 FROM FINANCE_RUNNING.T_APPLYAPPROVE WHERE FINANCEPROINST_ID = :FINANCEPROINST_ID AND APPROVE_TYPE = :APPROVE_TYPE", new Dictionary<string, object> { { "FINANCEPROINST_ID", _FINANCEPROINST_ID }, { "APPROVE_TYPE", ad.ActDef_ID } }).Rows.Count > 0)
                 {
                     
                     DataRow dr = _DataTable.NewRow();
@@ -233,7 +233,7 @@ namespace SuperMap.RealEstate.Finance.Storage.Business
         }
         public void BindingBackActDef(List<ListItemEx> items, string _ProDef_ID, string _ActDef_ID, string _FINANCEPROINST_ID)
         {
-            var ActDefList = new ActDef(Transaction).FillCollection("WHERE PRODEF_ID = " + _ProDef_ID + " AND ACTDEF_ID IN (SELECT ACTDEF_ID FROM T_ROUTE WHERE NEXTACTDEF_ID IN (" + _ActDef_ID + ") AND PRODEF_ID = " + _ProDef_ID + ") ORDER BY ACTDEF_TYPE,ACTDEF_ID");
+            var ActDefList = new ActDef(Transaction).FillCollection("WHERE PRODEF_ID = :PRODEF_ID AND ACTDEF_ID IN (SELECT ACTDEF_ID FROM T_ROUTE WHERE NEXTACTDEF_ID IN (:ACTDEF_ID) AND PRODEF_ID = :PRODEF_ID) ORDER BY ACTDEF_TYPE,ACTDEF_ID", new Dictionary<string, object> { { "ACTDEF_ID", _ActDef_ID }, { "PRODEF_ID", _ProDef_ID } });
             foreach (var ad in ActDefList)
             {
                 if (System.RealEstate_Extend.ToInt32(ad.ActDef_Type) == (int)ActDefType.Fork ||
@@ -243,7 +243,7 @@ namespace SuperMap.RealEstate.Finance.Storage.Business
                     this.BindingBackActDef(items, _ProDef_ID, ad.ActDef_ID.ToString(), _FINANCEPROINST_ID);
                     continue;
                 }
-                if (this.ExecuteDataTable("SELECT 1 FROM FINANCE_RUNNING.T_APPLYAPPROVE WHERE FINANCEPROINST_ID = " + _FINANCEPROINST_ID + " AND APPROVE_TYPE = " + ad.ActDef_ID.ToString()).Rows.Count > 0)
+                if (this.ExecuteDataTable("SELECT 1 FROM FINANCE_RUNNING.T_APPLYAPPROVE WHERE FINANCEPROINST_ID = :FINANCEPROINST_ID AND APPROVE_TYPE = :APPROVE_TYPE", new Dictionary<string, object> { { "FINANCEPROINST_ID", _FINANCEPROINST_ID }, { "APPROVE_TYPE", ad.ActDef_ID } }).Rows.Count > 0)
                 {
                     ListItemEx lie = new ListItemEx();
                     lie.Text = ad.ActDef_Name;
